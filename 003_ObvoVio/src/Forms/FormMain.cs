@@ -1095,7 +1095,7 @@ namespace ObvoVio.Forms
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormAbout form = new FormAbout(this);
+            FormAbout form = new FormAbout();
             form.ShowDialog();
         }
 

@@ -301,7 +301,7 @@ namespace ObvoVio.Forms
         private void Player_MediaFinished(object sender, EventArgs e)
         {
             // showCover touches controls, so it is run through InvokeIfRequired on this form.
-            InvokeIfRequired(this, delegate
+            Modules.Common.InvokeIfRequired(this, delegate
             {
                 this.showCover();
             });
