@@ -112,7 +112,8 @@ namespace Mpv.NET.Player
         {
             while (!disposed)
             {
-                IntPtr ev = Mpv.mpv_wait_event(API.Handle, -1);
+                // A finite wait: Mono cannot end a process while a thread waits in native code forever.
+                IntPtr ev = Mpv.mpv_wait_event(API.Handle, 0.5);
                 int id = Marshal.ReadInt32(ev);
                 if (id == EventShutdown) break;
                 if (id == EventFileLoaded) loaded.Set();

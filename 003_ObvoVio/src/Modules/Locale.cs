@@ -15,7 +15,9 @@ namespace ObvoVio.Modules
 
         public Locale()
         {
-            string lgCode = ConfigurationManager.AppSettings["language"];
+            // Read from the exe's .config file itself: Mono's RefreshSection leaves AppSettings as
+            // it was, so UpdateConfig's value would otherwise wait for a restart.
+            string lgCode = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["language"]?.Value;
             culture = CultureInfo.GetCultureInfo(string.IsNullOrEmpty(lgCode) ? "en-US" : lgCode);
         }
 
