@@ -5,4 +5,4 @@ set -e
 cd "$(dirname "$0")"
 dotnet build tests/ObvoVio.Tests/ObvoVio.Tests.csproj
 cd build/test/bin
-exec xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe ObvoVio.Tests.dll -noappdomain -parallel none
+exec xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe ObvoVio.Tests.dll -noappdomain -parallel none "$@"

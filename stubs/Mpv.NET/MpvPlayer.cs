@@ -63,6 +63,8 @@ namespace Mpv.NET.Player
             Mpv.mpv_set_option_string(API.Handle, "gpu-sw", "yes");
             // With no sound device the file would end as an error (no MediaFinished); play to a null output instead.
             Mpv.mpv_set_option_string(API.Handle, "audio-fallback-to-null", "yes");
+            // The window's owner handles the mouse (the player's menus): mpv's window takes no pointer events.
+            Mpv.mpv_set_option_string(API.Handle, "input-cursor", "no");
             if (hwnd != IntPtr.Zero) Mpv.mpv_set_option_string(API.Handle, "wid", hwnd.ToInt64().ToString());
             else Mpv.mpv_set_option_string(API.Handle, "vo", "null");
             if (Mpv.mpv_initialize(API.Handle) < 0) throw new Exception("mpv_initialize failed");

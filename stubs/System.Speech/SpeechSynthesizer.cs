@@ -79,7 +79,7 @@ namespace System.Speech.Synthesis
                 RunEspeak((voice != null ? "-v " + voice.Id + " " : "") + "-w \"" + wav + "\" --stdin", text);
                 string output = Environment.GetEnvironmentVariable("TTS_OUT");
                 if (!string.IsNullOrEmpty(output))
-                    File.AppendAllText(output, (voice != null ? voice.Name : "") + "\t" + text + "\n", Encoding.UTF8);
+                    File.AppendAllText(output, (voice != null ? voice.Name : "") + "\t" + text + "\n", new UTF8Encoding(false));
                 Thread.Sleep(WavDuration(wav));
             }
             finally

@@ -1,7 +1,8 @@
 /* Stands in for the waveOut functions of Windows' winmm.dll that NAudio 1.10's WaveOutEvent calls
    (mapped to this libwinmm.so by NAudio.dll.config). There is no sound device: each buffer is
    taken as played the moment it is written (its header marked done), and its bytes are appended,
-   raw as given, to the file named by the environment variable AUDIO_OUT when that is set.
+   raw as given, to the file named by the environment variable AUDIO_OUT when that is set (read at
+   each write, so a process may set or change it after the device was opened).
    WaveOutEvent waits DesiredLatency on its callback event between refills, which keeps it at
    about real time. */
 #include <stdio.h>
@@ -18,7 +19,7 @@
 
 typedef struct { char *lpData; uint32_t dwBufferLength, dwBytesRecorded; uintptr_t dwUser;
                  uint32_t dwFlags, dwLoops; void *lpNext; uintptr_t reserved; } WAVEHDR;
-typedef struct { FILE *out; uint32_t volume, bytes; } WAVEOUT;
+typedef struct { uint32_t volume, bytes; } WAVEOUT;
 
 int waveOutGetNumDevs(void) { return 1; }
 
@@ -26,8 +27,6 @@ int waveOutOpen(WAVEOUT **h, intptr_t device, void *format, void *callback, void
 {
     if (device != -1 && device != 0) return MMSYSERR_BADDEVICEID;
     WAVEOUT *w = calloc(1, sizeof *w);
-    const char *path = getenv("AUDIO_OUT");
-    if (path && *path) w->out = fopen(path, "ab");
     w->volume = 0xFFFFFFFF;
     *h = w;
     return 0;
@@ -39,7 +38,9 @@ int waveOutUnprepareHeader(WAVEOUT *h, WAVEHDR *hdr, int size) { hdr->dwFlags &=
 int waveOutWrite(WAVEOUT *h, WAVEHDR *hdr, int size)
 {
     if (!h) return MMSYSERR_INVALHANDLE;
-    if (h->out) { fwrite(hdr->lpData, 1, hdr->dwBufferLength, h->out); fflush(h->out); }
+    const char *path = getenv("AUDIO_OUT");
+    FILE *out = path && *path ? fopen(path, "ab") : NULL;
+    if (out) { fwrite(hdr->lpData, 1, hdr->dwBufferLength, out); fclose(out); }
     h->bytes += hdr->dwBufferLength;
     hdr->dwFlags = (hdr->dwFlags | WHDR_DONE) & ~WHDR_INQUEUE;
     return 0;
@@ -52,7 +53,6 @@ int waveOutRestart(WAVEOUT *h) { return h ? 0 : MMSYSERR_INVALHANDLE; }
 int waveOutClose(WAVEOUT *h)
 {
     if (!h) return MMSYSERR_INVALHANDLE;
-    if (h->out) fclose(h->out);
     free(h);
     return 0;
 }

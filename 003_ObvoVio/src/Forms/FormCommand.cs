@@ -112,7 +112,8 @@ namespace ObvoVio.Forms
                 else
                 {
                     string root = Path.GetPathRoot(path);
-                    isValid = string.IsNullOrEmpty(root.Trim(new char[] { '\\', '/' })) == false;
+                    // A Unix path's root is "/" alone, which the trim empties.
+                    isValid = string.IsNullOrEmpty(root.Trim(new char[] { '\\', '/' })) == false || root == "/";
                 }
             }
             catch (Exception ex)
@@ -148,7 +149,9 @@ namespace ObvoVio.Forms
                         Process process = new Process();
                         process.StartInfo.UseShellExecute = true;
                         process.StartInfo.FileName = commandData.path;
-                        process.StartInfo.Arguments = renderArgs(commandData.arguments, chatData);
+                        // Mono splits the arguments as a POSIX shell does, where a lone ' (the
+                        // sample's "You're") is an unfinished quote; Windows keeps it as it is.
+                        process.StartInfo.Arguments = renderArgs(commandData.arguments, chatData).Replace("'", Path.DirectorySeparatorChar == '/' ? "\\'" : "'");
 
                         if (IsValidPath(commandData.path))
                         {

@@ -66,10 +66,11 @@ namespace ObvoVio.Forms
         {
             foreach (var prop in formMain.preference.events)
             {
-                var arr = prop.Key.Split('_');
                 var data = prop.Value;
 
-                if (arr[0] == "gift")
+                // By type, not by key: "gift_any" and "gift_else" keys also begin with "gift", and
+                // their null ids would match a gift that came without an id.
+                if (data.type == EventDTO.TYPE_GIFT)
                 {
                     if (data.giftId3 == giftId3)
                     {
@@ -295,8 +296,14 @@ namespace ObvoVio.Forms
                     {
                         coinType = $"{EventDTO.TYPE_MINIMAL_COINS}_combo_{amount}";
                     }
-                    AddToQueue(data, getEventByKey(coinType));
-                    break;
+                    // minValues holds the thresholds of both kinds; the highest one of this kind
+                    // that has an event wins.
+                    var coinEvent = getEventByKey(coinType);
+                    if (coinEvent != null)
+                    {
+                        AddToQueue(data, coinEvent);
+                        break;
+                    }
                 }
             }
         }

@@ -151,8 +151,8 @@ namespace ObvoVio.Forms
         #region Publics
 
         /// <summary>
-        /// Commands are silently dropped while the port is closed. Commands equal to "PING!" are
-        /// not logged.
+        /// Commands are silently dropped while the port is closed. Commands equal to "PING!" (with
+        /// the newline consumeCommand adds) are not logged.
         /// </summary>
         public void serialSend(string command)
         {
@@ -160,7 +160,7 @@ namespace ObvoVio.Forms
             {
                 this.serialPort.SendMessage(Encoding.UTF8.GetBytes(command));
 
-                if (command != "PING!")
+                if (command.Trim() != "PING!")
                     this.formMain.AddLogs(string.Format("Socket Controller: {0}", command));
             }
         }
