@@ -21,7 +21,7 @@ namespace ObvoVio.Tests
         private readonly FormMain main = App.Instance.Main;
         private readonly Locale locale = new Locale();
 
-        private T Get<T>(object target, string name) => ConnectionTests.Get<T>(target, name);
+        private T Get<T>(object target, string name) => (T)target.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(target);
 
         /// <summary>Clicks a menu item or button whose handler opens a modal dialog, and returns the dialog.</summary>
         private TForm Open<TForm>(Action click, string typeName = null) where TForm : Form
