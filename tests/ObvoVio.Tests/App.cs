@@ -31,11 +31,29 @@ namespace ObvoVio.Tests
         private readonly List<string> messages = new List<string>();
         private static readonly List<Process> standIns = new List<Process>();
 
+        /// <summary>
+        /// The relay stand-in (stubs/relay), started before the program, which is pointed at it as
+        /// the socketEndpoint and updateCheckUrl appSettings would; its output lines are kept.
+        /// </summary>
+        public const string Relay = "http://127.0.0.1:3105";
+        public static readonly string UpdateFile = Path.Combine(Path.GetTempPath(), "obvovio-updates.txt");
+        public static readonly List<string> RelayLines = new List<string>();
+        public Process RelayProcess { get; private set; }
+
         private App()
         {
             // The first start finds a configuration it cannot read (FormMain_Shown's path).
             Directory.CreateDirectory(DataDir);
             File.WriteAllText(ConfigFile, "{ not json");
+
+            File.WriteAllText(UpdateFile, "v" + ClientInfo.ClientInformation.APP_VERSION + "\n");
+            RelayProcess = StartStandIn("node", "relay.js", Path.Combine(Root.Path, "stubs", "relay"),
+                line => { lock (RelayLines) RelayLines.Add(line); },
+                new Dictionary<string, string> { { "RELAY_PORT", "3105" }, { "UPDATE_FILE", UpdateFile } });
+            if (!WaitFor(() => { lock (RelayLines) return RelayLines.Exists(line => line.StartsWith("relay listening")); }))
+                throw new TimeoutException("The relay did not start.");
+            ClientInfo.ClientInformation.SOCKET_ENDPOINT = Relay;
+            ClientInfo.ClientInformation.UPDATE_CHECK_URL = Relay + "/files/updates.txt";
 
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
@@ -131,10 +149,12 @@ namespace ObvoVio.Tests
             if (environment != null)
                 foreach (var pair in environment) info.EnvironmentVariables[pair.Key] = pair.Value;
             Process process = Process.Start(info);
-            process.OutputDataReceived += (sender, e) => { if (e.Data != null) onLine(e.Data); };
-            process.ErrorDataReceived += (sender, e) => { if (e.Data != null) onLine(e.Data); };
-            process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
+            // Read on threads of their own: Mono's BeginOutputReadLine holds a pool thread per
+            // stream, which slows the program's own async work (a connect took over 2 s).
+            foreach (StreamReader reader in new[] { process.StandardOutput, process.StandardError })
+            {
+                new Thread(() => { string line; while ((line = reader.ReadLine()) != null) onLine(line); }) { IsBackground = true }.Start();
+            }
             lock (standIns)
             {
                 if (standIns.Count == 0) AppDomain.CurrentDomain.ProcessExit += (sender, e) => StopStandIns();
