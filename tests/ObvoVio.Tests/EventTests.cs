@@ -262,16 +262,33 @@ namespace ObvoVio.Tests
             }
         }
 
+        /// <summary>Selects the row whose cell holds the value and clicks the button, answering Yes.</summary>
+        private void Remove(Form form, string table, int column, string value, string button)
+        {
+            app.Answer = DialogResult.Yes;
+            try
+            {
+                app.Run(() =>
+                {
+                    form.GetType().GetMethod("loadData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                    var grid = Get<DataGridView>(form, table);
+                    grid.ClearSelection();
+                    grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value).Selected = true;
+                    Call(form, button);
+                });
+            }
+            finally { app.Answer = DialogResult.OK; }
+        }
+
         [Fact]
         public void ASavedDurationChangeReachesEveryActionAndTheMaxDuration()
         {
             var p = app.Run(() => Main.preference);
-            var speak = new SpeakDTO { id = "EVSPEAK2", text = "Hi", duration = 1.5 };
+            var speak = new SpeakDTO { id = "EVSPEAK2", text = "Hi", duration = 4.5 };
             var video = new VideoDTO { filepath = "/tmp/event-clip2.mp4", duration = 4 };
-            var macro = new MacroDTO { id = "EVMACRO2", description = "Wave", delay = 100, actions = new List<MacroActionDTO>() };
             MixerDTO channel3;
             p.mixer.TryGetValue("3", out channel3);
-            app.Run(() => { p.speaks.Add(speak); p.videos.Add(video); p.macros.Add(macro); p.mixer["3"] = new MixerDTO { filepath = "/tmp/a.wav", duration = 2.5 }; });
+            app.Run(() => { p.speaks.Add(speak); p.videos.Add(video); p.mixer["3"] = new MixerDTO { filepath = "/tmp/a.wav", duration = 5.5 }; });
             try
             {
                 Use(new EventDTO
@@ -279,24 +296,29 @@ namespace ObvoVio.Tests
                     type = "follow",
                     actions =
                     {
-                        new ActionDTO { action = ActionDTO.PLAY_AUDIO, channel = 3 }, new ActionDTO { action = ActionDTO.PLAY_VIDEO, playlist = p.videos.Count },
-                        new ActionDTO { action = ActionDTO.TTS, ttsId = "EVSPEAK2" }, new ActionDTO { action = ActionDTO.INPUT_SIMULATOR, macroId = "EVMACRO2" },
-                        new ActionDTO { action = ActionDTO.SOCKET_ON, socket = 1, duration = 3 },
+                        new ActionDTO { action = ActionDTO.PLAY_AUDIO, channel = 3 }, new ActionDTO { action = ActionDTO.TTS, ttsId = "EVSPEAK2" },
+                        new ActionDTO { action = ActionDTO.PLAY_VIDEO, playlist = p.videos.Count }, new ActionDTO { action = ActionDTO.SOCKET_ON, socket = 1, duration = 3 },
                     }
                 });
-                // FormMacro saves a longer macro: every action's duration is read again.
-                app.Run(() => Main.formMacro.saveMacro(new MacroDTO { id = "EVMACRO2", description = "Wave", delay = 5200, actions = new List<MacroActionDTO>() }));
-                EventDTO saved = PreferenceDTO.load().events["follow"];
-                Assert.Equal(new[] { 2.5, 4, 1.5, 5.2, 3 }, saved.actions.Select(x => x.duration));
-                Assert.Equal(5.2, saved.maxDuration, 6);
-                Assert.Equal("00:00:05.2000000", app.Run(() => Get<DataGridView>(Form, "tableEvent").Rows[0].Cells["colActions"].Value));
+                // The actions' durations, then the event's maxDuration, as saved.
+                Func<IEnumerable<double>> saved = () => { EventDTO e = PreferenceDTO.load().events["follow"]; return e.actions.Select(x => x.duration).Concat(new[] { e.maxDuration }); };
+                // Each form that saves a change hands it on to every action (FormMacro's is in MacroTests):
+                // the mixer clears channel 3, Text to Speech deletes the item, the playlist loses the clip.
+                Remove(Main.formMixer, "tableMixer", 0, "3", "btnClear_Click");
+                Assert.Equal(new[] { 0, 4.5, 4, 3, 4.5 }, saved());
+                Remove(Main.formTTS, "tableTTS", 0, "EVSPEAK2", "btnDelete_Click");
+                Assert.Equal(new[] { 0, 0, 4, 3, 4.0 }, saved());
+                Remove(Main.formVideo, "tableVideo", 1, "event-clip2.mp4", "btnRemove_Click");
+                Assert.Equal(new[] { 0, 0, 0, 3, 3.0 }, saved());
+                Assert.Equal("00:00:03", app.Run(() => Get<DataGridView>(Form, "tableEvent").Rows[0].Cells["colActions"].Value));
             }
             finally
             {
                 app.Run(() =>
                 {
-                    p.speaks.Remove(speak); p.videos.Remove(video); p.macros.RemoveAll(m => m.id == "EVMACRO2");
+                    p.speaks.Remove(speak); p.videos.Remove(video);
                     if (channel3 == null) p.mixer.Remove("3"); else p.mixer["3"] = channel3;
+                    Main.formMixer.loadConfig();
                 });
             }
         }
@@ -372,6 +394,17 @@ namespace ObvoVio.Tests
             Assert.Equal(new[] { "P", "A", "B" }, Fired());
             Assert.InRange(all, 1800, 4000);
             app.Run(() => Get<FormEventQueue>(Form, "formQueue").Hide());
+
+            // A priority event that comes while a queued one plays goes next, and the queue goes on
+            // after it without waiting out the one it cut.
+            a.maxDuration = 3; p.maxDuration = 0;
+            app.Run(() => Form.RunEvent(Chat("follow")));
+            Assert.True(App.WaitFor(() => Fired().Count == 4));
+            watch.Restart();
+            app.Run(() => { Form.RunEvent(Chat("join")); Form.RunEvent(Chat("share")); });
+            Assert.True(App.WaitFor(() => Fired().Count == 6, 5000));
+            Assert.Equal(new[] { "P", "B" }, Fired().Skip(4));
+            Assert.InRange(watch.ElapsedMilliseconds, 0, 2000);
 
             // Without the global queue box an event that queues runs at once; the box is saved.
             app.Run(() => Get<CheckBox>(Form, "checkQueue").Checked = false);
