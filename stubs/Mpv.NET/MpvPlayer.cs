@@ -20,6 +20,7 @@ namespace Mpv.NET.API
         [DllImport(Lib)] internal static extern IntPtr mpv_wait_event(IntPtr ctx, double timeout);
         [DllImport(Lib)] internal static extern void mpv_wakeup(IntPtr ctx);
         [DllImport(Lib)] internal static extern void mpv_terminate_destroy(IntPtr ctx);
+        [DllImport(Lib)] internal static extern IntPtr mpv_error_string(int error);
 
         internal IntPtr Handle;
 
@@ -50,6 +51,7 @@ namespace Mpv.NET.Player
         private readonly Thread eventThread;
         private readonly ManualResetEvent loaded = new ManualResetEvent(true);
         private volatile bool disposed;
+        private volatile string loadError;
         private bool loop;
         private int volume = 100;
 
@@ -84,12 +86,14 @@ namespace Mpv.NET.Player
             set { volume = value; API.SetPropertyString("volume", value.ToString()); }
         }
 
-        // The length of the loaded media; waits (up to 10 s) for a file just given to Load.
+        // The length of the loaded media; waits (up to 10 s) for a file just given to Load, and
+        // throws with libmpv's error text when that file could not be loaded.
         public TimeSpan Duration
         {
             get
             {
                 loaded.WaitOne(10000);
+                if (loadError != null) throw new Exception(loadError);
                 return Mpv.mpv_get_property(API.Handle, "duration", FormatDouble, out double d) < 0
                     ? TimeSpan.Zero : TimeSpan.FromSeconds(d);
             }
@@ -98,6 +102,7 @@ namespace Mpv.NET.Player
         public void Load(string path)
         {
             loaded.Reset();
+            loadError = null;
             API.SetPropertyString("pause", AutoPlay ? "no" : "yes");
             API.Command("loadfile", path, "replace");
         }
@@ -121,9 +126,14 @@ namespace Mpv.NET.Player
                 if (id == EventFileLoaded) loaded.Set();
                 if (id == EventEndFile)
                 {
-                    // mpv_event.data (offset 8 + 8) points at mpv_event_end_file, whose first field is the reason.
-                    int reason = Marshal.ReadInt32(Marshal.ReadIntPtr(ev, 16));
-                    if (reason == EndReasonError) loaded.Set();
+                    // mpv_event.data (offset 8 + 8) points at mpv_event_end_file: the reason, then the error code.
+                    IntPtr endFile = Marshal.ReadIntPtr(ev, 16);
+                    int reason = Marshal.ReadInt32(endFile);
+                    if (reason == EndReasonError)
+                    {
+                        loadError = Marshal.PtrToStringAnsi(Mpv.mpv_error_string(Marshal.ReadInt32(endFile, 4)));
+                        loaded.Set();
+                    }
                     if (reason == EndReasonEof) MediaFinished?.Invoke(this, EventArgs.Empty);
                 }
             }

@@ -145,11 +145,14 @@ namespace ObvoVio.Tests
             Directory.CreateDirectory(sounds);
             string file = Path.Combine(sounds, "library.wav");
             File.Copy(Wav("library.wav", 0.4f, 0.4), file, true);
+            long size = new FileInfo(file).Length;
             FormSoundLibrary library = Main.formSoundLibrary;
             FormMixer mixer = Main.formMixer;
+            // Chosen in Add Files, the library's own file keeps its bytes and is listed.
+            VideoTests.ChooseFile(library, "btnAdd_Click", "Add Sounds", file);
+            Assert.Equal(size, new FileInfo(file).Length);
             App.Instance.Run(() =>
             {
-                library.LoadSoundLibrary(false);
                 var table = (DataGridView)Get(library, "tableSound");
                 foreach (DataGridViewRow row in table.Rows)
                 {

@@ -40,7 +40,7 @@ namespace ObvoVio.Tests
         /// <summary>
         /// Runs handler on the UI thread and answers the file dialog it opens (titled title) with path.
         /// </summary>
-        private static void ChooseFile(object form, string handler, string title, string path)
+        internal static void ChooseFile(object form, string handler, string title, string path)
         {
             new Thread(() =>
             {
@@ -65,6 +65,13 @@ namespace ObvoVio.Tests
         {
             FormVideo video = Main.formVideo;
             int count = Main.preference.videos.Count;
+            // A file that libmpv cannot load is reported and not added.
+            string bad = Path.Combine(Temp, "notavideo.mp4");
+            File.WriteAllText(bad, "not a video");
+            App.Instance.TakeMessages();
+            ChooseFile(video, "btnAdd_Click", "Add Video", bad);
+            Assert.StartsWith("The video cannot be read: " + bad, Assert.Single(App.Instance.TakeMessages()));
+            Assert.Equal(count, App.Instance.Run(() => Main.preference.videos.Count));
             ChooseFile(video, "btnAdd_Click", "Add Video", Clip());
             try
             {

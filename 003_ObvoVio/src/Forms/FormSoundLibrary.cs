@@ -142,7 +142,12 @@ namespace ObvoVio.Forms
                 {
                     try
                     {
-                        File.Copy(file, Path.Combine(getSoundFolder(), Path.GetFileName(file)), true);
+                        string target = Path.Combine(getSoundFolder(), Path.GetFileName(file));
+                        // A file that is already the library's own copy is not copied onto itself.
+                        if (!string.Equals(Path.GetFullPath(file), target, StringComparison.OrdinalIgnoreCase))
+                        {
+                            File.Copy(file, target, true);
+                        }
                     }
                     catch (Exception ex)
                     {
