@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using ClientInfo;
 using ObvoVio.Forms;
@@ -95,6 +97,16 @@ namespace ObvoVio.Tests
                     { EventDTO.TYPE_GIFT_ANY, new EventDTO { type = EventDTO.TYPE_GIFT_ANY, queue = false, actions = { new ActionDTO { action = ActionDTO.PLAY_AUDIO, channel = 15 } } } },
                     { EventDTO.TYPE_FOLLOW, new EventDTO { type = EventDTO.TYPE_FOLLOW, queue = false, actions = { new ActionDTO { action = ActionDTO.PLAY_AUDIO, channel = 14 } } } },
                 });
+                // A URL of spaces connects nothing and leaves Connect usable.
+                Disconnect();
+                app.Run(() =>
+                {
+                    Get<ComboBox>("listMode").SelectedIndex = 1;
+                    Get<TextBox>("textLiveUrl").Text = "   ";
+                    Get<Button>("btnConnect").PerformClick();
+                });
+                Assert.Empty(app.TakeMessages());
+                Assert.True(app.Run(() => Get<Button>("btnConnect").Enabled));
                 Connect("https://www.tiktok.com/@viewer/live");
                 Assert.Contains("session tiktok_", relayLines.Last(line => line.StartsWith("session ")));
                 Assert.Contains("https://www.tiktok.com/@viewer/live", relayLines.Last(line => line.StartsWith("session ")));
@@ -158,6 +170,48 @@ namespace ObvoVio.Tests
         }
 
         [Fact]
+        public void ConnectingAgainWhileTheLibraryReconnectsEndsTheOldSocket()
+        {
+            // A relay of its own, stopped and started again.
+            var lines = new List<string>();
+            Func<Process> start = () => App.StartStandIn("node", "relay.js", Path.Combine(Root.Path, "stubs", "relay"),
+                line => { lock (lines) lines.Add(line); }, new Dictionary<string, string> { { "RELAY_PORT", "3106" } });
+            Func<int> sessions = () => { lock (lines) return lines.Count(line => line.StartsWith("session ")); };
+            Process relay = start();
+            Disconnect();
+            try
+            {
+                Assert.True(App.WaitFor(() => { lock (lines) return lines.Contains("relay listening on http://127.0.0.1:3106"); }));
+                ClientInformation.SOCKET_ENDPOINT = "http://127.0.0.1:3106";
+                app.Run(() =>
+                {
+                    Get<ComboBox>("listMode").SelectedIndex = 1;
+                    Get<TextBox>("textLiveUrl").Text = "https://www.tiktok.com/@again/live";
+                    Get<Button>("btnConnect").PerformClick();
+                });
+                Assert.True(App.WaitFor(() => sessions() == 1 && Connected));
+                SocketIOClient.SocketIO old = main.socket;
+
+                // The relay goes away: the library reconnects on its own, and the user connects again.
+                relay.Kill();
+                Assert.True(App.WaitFor(() => app.Run(() => Get<TextBox>("textLiveUrl").Enabled && Get<Button>("btnConnect").Enabled)));
+                app.Run(() => Get<Button>("btnConnect").PerformClick());
+                relay = start();
+                Assert.True(App.WaitFor(() => sessions() == 2 && Connected, 15000));
+                Thread.Sleep(3000);
+                Assert.Equal(2, sessions());
+                Assert.False(old.Connected);
+                app.TakeMessages();
+            }
+            finally
+            {
+                Disconnect();
+                relay.Kill();
+                ClientInformation.SOCKET_ENDPOINT = Relay;
+            }
+        }
+
+        [Fact]
         public void TestConnectionSaysWhetherTheRelayAnswered()
         {
             ToolStripMenuItem test = Get<ToolStripMenuItem>("testConnectionToolStripMenuItem");
@@ -174,13 +228,14 @@ namespace ObvoVio.Tests
         [Fact]
         public void CheckUpdatesOpensTheUpdateOnlyForANewerVersion()
         {
-            File.WriteAllText(updateFile, "v9.99.999-beta\r\n- Faster relay\r\n- New gifts\r\n");
+            // Newer by its first part, though with fewer digits than the running 3.12.039.
+            File.WriteAllText(updateFile, "v4.0.0-beta\r\n- Faster relay\r\n- New gifts\r\n");
             main.BeginInvoke((Action)(() => Get<ToolStripMenuItem>("checkUpdatesToolStripMenuItem").PerformClick()));
             FormUpdate update = null;
             Assert.True(App.WaitFor(() => (update = app.Run(() => Application.OpenForms.OfType<FormUpdate>().FirstOrDefault())) != null));
             string shown = app.Run(() => Get<Label>(update, "labelLatest").Text + "|" + Get<TextBox>(update, "textChangelogs").Text);
             app.Run(() => update.Close());
-            Assert.Equal(string.Format(locale.GetString("update.text1"), "9.99.999") + "|- Faster relay" + Environment.NewLine + "- New gifts", shown);
+            Assert.Equal(string.Format(locale.GetString("update.text1"), "4.0.0") + "|- Faster relay" + Environment.NewLine + "- New gifts", shown);
 
             // Notifications shows the notes read.
             app.Run(() => Get<ToolStripMenuItem>("notificationsToolStripMenuItem").PerformClick());

@@ -452,6 +452,9 @@ namespace ObvoVio.Tests
                 return ev;
             }
             Use(Coins(10, false, "C10"), Coins(50, false, "C50"), Coins(20, true, "COMBO20"), Coins(100, true, "COMBO100"));
+            // A reload of the list keeps each threshold once.
+            app.Run(() => Form.loadEvent());
+            Assert.Equal(new[] { 100, 50, 20, 10 }, Get<List<int>>(Form, "minValues"));
             // A gift that does not streak reaches both kinds at once.
             Assert.Equal(new[] { "COMBO20", "C50" }, Run(GiftFrom("v1", "Lion", 60, 2, 1, true)));
             Assert.Equal(new[] { "COMBO100", "C50" }, Run(GiftFrom("v1", "Lion", 150, 2, 1, true)));

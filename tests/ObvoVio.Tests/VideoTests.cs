@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -117,6 +118,12 @@ namespace ObvoVio.Tests
             {
                 Assert.Equal(cover, PreferenceDTO.load().videoCover);
                 Assert.Equal(new Size(64, 36), App.Instance.Run(() => picture.Image.Size));
+                // An upper-case extension, as the Windows dialog hands on the name (Mono's dialog
+                // lower-cases it), changes the cover too.
+                string upper = Path.Combine(Temp, "COVER2.JPG");
+                using (var image = new Bitmap(48, 27)) image.Save(upper, ImageFormat.Jpeg);
+                App.Instance.Run(() => typeof(FormVideoPlayer).GetMethod("loadCover", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(player, new object[] { upper }));
+                Assert.Equal(new Size(48, 27), App.Instance.Run(() => picture.Image.Size));
                 App.Instance.Run(() => Main.formEvent.RunEvent(new ChatDTO { type = "share", username = "viewer" }));
                 Assert.True(App.Instance.Run(() => player.Visible && panel.Visible && !picture.Visible));
                 Assert.True(App.WaitFor(() => App.Instance.Run(() => picture.Visible && !panel.Visible), 8000));

@@ -226,9 +226,9 @@ namespace ObvoVio.Tests
                 Assert.Contains(byEvent + " - ev", listed);
                 Assert.DoesNotContain(always + " - al", listed);
 
-                app.Run(() => Main.formEvent.RunEvent(new ChatDTO { type = "chat", username = "Ann", comment = "say \"hi\"" }));
+                app.Run(() => Main.formEvent.RunEvent(new ChatDTO { type = "chat", username = "Ann", comment = "say \"hi\" \\o/\nbye" }));
                 JObject body = JObject.Parse(Got("/ev")[0].Body);
-                Assert.Equal(new[] { "Ann", "say \"hi\"" }, new[] { (string)body["u"], (string)body["c"] });
+                Assert.Equal(new[] { "Ann", "say \"hi\" \\o/\nbye" }, new[] { (string)body["u"], (string)body["c"] });
             }
             finally
             {

@@ -53,7 +53,7 @@ namespace ObvoVio.Forms
 
         private void FormCommand_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             this.Hide();
         }
 
@@ -163,6 +163,7 @@ namespace ObvoVio.Forms
                         }
 
                         process.Start();
+                        process.Dispose();
                     }
                     catch (Exception ex)
                     {

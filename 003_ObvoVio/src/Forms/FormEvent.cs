@@ -575,7 +575,14 @@ namespace ObvoVio.Forms
             }
 
             int i = 0;
+            // The icons and fonts of the rows are released before the rows are rebuilt.
+            foreach (DataGridViewRow row in tableEvent.Rows)
+            {
+                (row.Cells[1].Value as Image)?.Dispose();
+                row.DefaultCellStyle.Font?.Dispose();
+            }
             tableEvent.Rows.Clear();
+            minValues.Clear();
             foreach (var eventData in formMain.preference.events)
             {
                 var id = eventData.Key;
@@ -592,8 +599,7 @@ namespace ObvoVio.Forms
                 String title = $"{prioritySymbol}On {EventDTO.toTitleCase(data.type)}";
                 String duration = TimeSpan.FromSeconds(data.maxDuration).ToString();
 
-                // minValues is filled here and sorted after the loop. It is not cleared first, so
-                // repeated loads add the same values again; the high-to-low order still holds.
+                // minValues is cleared before the loop, filled here and sorted after the loop.
                 if (eventData.Key.Split('_')[0] == "minimal")
                 {
                     minValues.Add(eventData.Value.minValue);
@@ -817,11 +823,11 @@ namespace ObvoVio.Forms
 
         #region FormAction
         /// <summary>
-        /// Closing only hides the form, so its queues and timer keep running.
+        /// A user's close only hides the form, so its queues and timer keep running.
         /// </summary>
         private void FormEvent_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             this.Hide();
         }
 

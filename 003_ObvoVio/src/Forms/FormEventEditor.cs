@@ -297,7 +297,9 @@ namespace ObvoVio.Forms
                 iconFile = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "..", "data", "gifts", gift.icon);
                 if (File.Exists(iconFile))
                 {
+                    Image previous = pictureGift.Image;
                     pictureGift.Image = Image.FromFile(iconFile);
+                    previous?.Dispose();
                 }
             }
         }
@@ -327,7 +329,9 @@ namespace ObvoVio.Forms
                 iconFile = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "..", "data", "icons", string.Format("{0}.png", type));
                 if (File.Exists(iconFile))
                 {
+                    Image previous = pictureGift.Image;
                     pictureGift.Image = Image.FromFile(iconFile);
+                    previous?.Dispose();
                 }
             }
 
@@ -500,6 +504,7 @@ namespace ObvoVio.Forms
                     MessageBox.Show(string.Format("Error {0}", ex), "Save Image File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+            saveFileDialog.Dispose();
         }
 
         private void textValueCoins_KeyPress(object sender, KeyPressEventArgs e)

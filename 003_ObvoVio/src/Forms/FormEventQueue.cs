@@ -38,7 +38,7 @@ namespace ObvoVio.Forms
 
         private void FormEventQueue_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             Hide();
         }
 

@@ -45,7 +45,7 @@ namespace ObvoVio.Forms
 
         private void FormMacro_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             Hide();
         }
 

@@ -153,8 +153,10 @@ namespace ObvoVio.Forms
                 position = new Point((int)numX.Value, (int)numY.Value);
             }
 
-            var dialog = new FormMacroMouseCapture(this, position);
-            dialog.ShowDialog();
+            using (var dialog = new FormMacroMouseCapture(this, position))
+            {
+                dialog.ShowDialog();
+            }
         }
 
         /// <summary>

@@ -304,11 +304,13 @@ namespace ObvoVio.Forms
                 return;
             }
 
-            // Closes the previous session before a new SocketIO instance takes its place.
+            // Closes the previous session before a new SocketIO instance takes its place, and
+            // disposes it, so that a reconnection it still runs ends with it.
             if ((socket != null) && socket.Connected)
             {
                 await socket.DisconnectAsync();
             }
+            socket?.Dispose();
 
             // Sets the process-wide TLS version before any https handshake.
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
@@ -851,9 +853,8 @@ namespace ObvoVio.Forms
 
         /// <summary>
         /// Downloads the update file and treats its first line as the version and the remaining
-        /// lines as the changelog. It opens FormUpdate only when the numeric form of that version
-        /// is larger than the running VERSION. Any failure, including a parse error, only writes a
-        /// log line.
+        /// lines as the changelog. It opens FormUpdate only when that version is newer than the
+        /// running VERSION. Any failure, including a parse error, only writes a log line.
         /// </summary>
         private void CheckUpdate()
         {
@@ -881,12 +882,12 @@ namespace ObvoVio.Forms
                         // "v1.2.4-beta" becomes "v1.2.4" after the split and then "1.2.4" after
                         // the replace and trim.
                         LATEST_VERSION = latestVersionParts[0].Replace('v', ' ').Trim();
-                        // "1.2.4" becomes 124. Against a VERSION of "1.2.3" (123), the update
-                        // dialog opens.
-                        int latestVersionAsInt = int.Parse(GetNumbers(LATEST_VERSION));
-                        int currentVersionAsInt = int.Parse(GetNumbers(VERSION));
+                        // Versions are compared part by part: against a VERSION of "3.12.039",
+                        // "4.0.0" and "3.12.40" open the update dialog.
+                        Version latestVersionNumber = new Version(LATEST_VERSION);
+                        Version currentVersionNumber = new Version(VERSION);
 
-                        if (latestVersionAsInt > currentVersionAsInt)
+                        if (latestVersionNumber > currentVersionNumber)
                         {
                             AddLogs(locale.GetString("logs.message12") + LATEST_VERSION);
 
@@ -1150,7 +1151,7 @@ namespace ObvoVio.Forms
         /// </summary>
         private void btnConnect_Click(object sender, EventArgs e)
         {
-            if (textLiveUrl.Text.Length > 0)
+            if (textLiveUrl.Text.Trim().Length > 0)
             {
                 // Outside IS_TOTAL builds the mode list is hidden and the mode is always LIVE.
                 isModeLIVE = listMode.Text.ToLower() == "live" || !ClientInformation.IS_TOTAL;

@@ -299,7 +299,7 @@ namespace ObvoVio.Forms
 
         private void FormMixer_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             Hide();
         }
     }

@@ -36,7 +36,7 @@ namespace ObvoVio.Forms
 
         private void FormNotification_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             this.Hide();
         }
     }

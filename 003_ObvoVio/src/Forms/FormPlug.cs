@@ -15,8 +15,8 @@ namespace ObvoVio.Forms
 {
     /// <summary>
     /// Lists smart plugs found on the local network, fills in their name and local key from the
-    /// cloud account, and switches them. Closing only hides the window, so its timers and state
-    /// stay alive.
+    /// cloud account, and switches them. A user's close only hides the window, so its timers and
+    /// state stay alive.
     /// </summary>
     public class FormPlug : Form
     {
@@ -311,9 +311,9 @@ namespace ObvoVio.Forms
 
         private void FormPlug_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The close is cancelled and the window is only hidden, so pending revert timers keep
-            // running and the form can be shown again.
-            e.Cancel = true;
+            // A user's close is cancelled and the window is only hidden, so pending revert timers
+            // keep running and the form can be shown again. A shutdown or exit is not held up.
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             this.Hide();
         }
 

@@ -64,9 +64,9 @@ namespace ObvoVio.Forms
                 // from the board still matches "PONG!".
                 string receivedStr = Encoding.ASCII.GetString(args.Data).Trim();
 
-                // Only this exact reply marks the link as up; all other received text is just
-                // written to the console.
-                if (receivedStr == "PONG!")
+                // Only this exact reply marks the link as up, once; all other received text is
+                // just written to the console.
+                if (receivedStr == "PONG!" && !this.isSerialConnected)
                     this.setConnectedStatus(true);
 
                 Console.WriteLine("Received message: {0}", receivedStr);
@@ -297,13 +297,17 @@ namespace ObvoVio.Forms
             }
 
             // Both the success and the failure paths clear the pending connection timeout, so a
-            // late tick cannot undo a link that was just confirmed.
-            if (this.connectionTimeout != null)
+            // late tick cannot undo a link that was just confirmed. It is cleared on the UI thread,
+            // where its tick runs.
+            Modules.Common.InvokeIfRequired(this, delegate ()
             {
-                this.connectionTimeout.Stop();
-                this.connectionTimeout.Dispose();
-                this.connectionTimeout = null;
-            }
+                if (this.connectionTimeout != null)
+                {
+                    this.connectionTimeout.Stop();
+                    this.connectionTimeout.Dispose();
+                    this.connectionTimeout = null;
+                }
+            });
         }
 
         private void loadComPorts()
@@ -413,14 +417,14 @@ namespace ObvoVio.Forms
         }
 
         /// <summary>
-        /// Closing only hides the window. The form, its serial port and its consumer timer stay
-        /// alive, so reopening keeps the connection.
+        /// A user's close only hides the window. The form, its serial port and its consumer timer
+        /// stay alive, so reopening keeps the connection.
         /// </summary>
         private void FormMain_FormClosing(System.Object? sender, FormClosingEventArgs e)
         {
-            // Settings are saved on every close attempt, before the close is cancelled.
+            // Settings are saved on every close attempt, before a user's close is cancelled.
             this.saveConfig();
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
 
             this.Hide();
         }

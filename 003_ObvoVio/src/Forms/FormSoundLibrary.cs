@@ -122,7 +122,7 @@ namespace ObvoVio.Forms
 
         private void FormSoundLibrary_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             Hide();
         }
 

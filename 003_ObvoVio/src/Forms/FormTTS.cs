@@ -44,7 +44,7 @@ namespace ObvoVio.Forms
 
         private void FormTTS_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             Hide();
         }
 

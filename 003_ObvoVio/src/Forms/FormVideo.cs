@@ -52,7 +52,7 @@ namespace ObvoVio.Forms
 
         private void FormVideo_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             Hide();
         }
 

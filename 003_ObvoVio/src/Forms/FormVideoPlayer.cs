@@ -136,14 +136,16 @@ namespace ObvoVio.Forms
                 FileInfo f = new FileInfo(filepath);
                 if (f.Exists)
                 {
-                    // The extension test is case-sensitive, so only ".jpg" and ".mp4" change the
-                    // cover. The path is still saved for any existing file.
-                    if(f.Extension == ".jpg")
+                    // The extension test ignores case, as the dialog's filter does, so ".jpg" and
+                    // ".mp4" change the cover. The path is still saved for any existing file.
+                    if(f.Extension.Equals(".jpg", StringComparison.OrdinalIgnoreCase))
                     {
+                        Image previous = this.pictureCover.Image;
                         this.pictureCover.Image = Image.FromFile(filepath);
+                        previous?.Dispose();
                         this.coverVideo = null;
                     }
-                    else if(f.Extension == ".mp4")
+                    else if(f.Extension.Equals(".mp4", StringComparison.OrdinalIgnoreCase))
                     {
                         this.coverVideo = filepath;
                     }
@@ -323,9 +325,9 @@ namespace ObvoVio.Forms
         private void FormVideoPlayer_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.player?.Stop();
-            // Closing is cancelled and the form hidden, so the instance and its mpv player
-            // survive. playVideo shows it again.
-            e.Cancel = true;
+            // A user's close is cancelled and the form hidden, so the instance and its mpv player
+            // survive. playVideo shows it again. A shutdown or exit is not held up.
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             this.Hide();
         }
 

@@ -65,8 +65,8 @@ namespace ObvoVio.Models
         [JsonProperty(PropertyName = "likeTotal")] public string likeTotal { get; set; }
 
         /// <summary>
-        /// Null becomes "". Quote escaping runs before URL encoding, so with both enabled a quote
-        /// ends up as %5C%22.
+        /// Null becomes "". JSON string escaping (quotes, backslashes and control characters) runs
+        /// before URL encoding, so with both enabled a quote ends up as %5C%22.
         /// </summary>
         private string escapeValue(string value, bool urlEncoded, bool escapeQuote)
         {
@@ -78,7 +78,8 @@ namespace ObvoVio.Models
             string escapedValue = value;
             if (escapeQuote)
             {
-                escapedValue = escapedValue.Replace("\"", "\\\"");
+                string quoted = JsonConvert.ToString(escapedValue);
+                escapedValue = quoted.Substring(1, quoted.Length - 2);
             }
 
             if (urlEncoded)
@@ -125,7 +126,8 @@ namespace ObvoVio.Models
             }
             else if (contentType == WebhookDTO.TYPE_JSON)
             {
-                // A custom JSON template gets quotes escaped so values fit inside string literals.
+                // A custom JSON template gets values escaped as JSON strings so they fit inside
+                // string literals.
                 if (payload != null)
                 {
                     return this.replacePayload(payload, false, true);

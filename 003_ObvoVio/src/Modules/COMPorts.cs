@@ -33,8 +33,9 @@ namespace ObvoVio.Modules
                         // Only device IDs beginning with "USB" (case-insensitive) are kept.
                         if (id.StartsWith("USB", StringComparison.OrdinalIgnoreCase))
                         {
-                            var name = device.GetPropertyValue("Name").ToString();
-                            var description = device.GetPropertyValue("Description").ToString();
+                            // A device may carry no Name or Description; it reads as "".
+                            var name = Convert.ToString(device.GetPropertyValue("Name"));
+                            var description = Convert.ToString(device.GetPropertyValue("Description"));
 
                             // The check for "COM" is case-sensitive and matches anywhere in the
                             // name.

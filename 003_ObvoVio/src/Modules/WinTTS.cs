@@ -21,15 +21,20 @@ namespace ObvoVio.Modules
             Task.Run(() =>
             {
                 System.Speech.Synthesis.SpeechSynthesizer speechSynthesizer = new System.Speech.Synthesis.SpeechSynthesizer();
-                speechSynthesizer.SetOutputToDefaultAudioDevice();
-                speechSynthesizer.SelectVoice(voice);
-                speechSynthesizer.Speak(text);
+                try
+                {
+                    speechSynthesizer.SetOutputToDefaultAudioDevice();
+                    speechSynthesizer.SelectVoice(voice);
+                    speechSynthesizer.Speak(text);
 
-                // The callback fires only after Speak has finished the whole text, and before the
-                // synthesizer is disposed.
-                speakCompleted.Invoke();
-
-                speechSynthesizer.Dispose();
+                    // The callback fires only after Speak has finished the whole text, and before
+                    // the synthesizer is disposed.
+                    speakCompleted.Invoke();
+                }
+                finally
+                {
+                    speechSynthesizer.Dispose();
+                }
 
                 return;
             });
@@ -42,11 +47,13 @@ namespace ObvoVio.Modules
         /// </summary>
         public static void reloadVoices()
         {
-            RegistryKey keySource = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Speech_OneCore\Voices\Tokens");
-            RegistryKey keyTargetMicrosoft = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Speech\Voices\Tokens", true);
-            RegistryKey keyTargetMicrosoftWOW6432Node = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\WOW6432Node\Microsoft\SPEECH\Voices\Tokens", true);
-            CopyRegistry(keySource, keyTargetMicrosoft);
-            CopyRegistry(keySource, keyTargetMicrosoftWOW6432Node);
+            using (RegistryKey keySource = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Speech_OneCore\Voices\Tokens"))
+            using (RegistryKey keyTargetMicrosoft = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Speech\Voices\Tokens", true))
+            using (RegistryKey keyTargetMicrosoftWOW6432Node = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\WOW6432Node\Microsoft\SPEECH\Voices\Tokens", true))
+            {
+                CopyRegistry(keySource, keyTargetMicrosoft);
+                CopyRegistry(keySource, keyTargetMicrosoftWOW6432Node);
+            }
         }
 
         /// <summary>
@@ -97,8 +104,10 @@ namespace ObvoVio.Modules
                 {
                     // CreateSubKey opens the subkey if it already exists, so repeated reloads
                     // merge into it.
-                    RegistryKey destSubkey = dst.CreateSubKey(subkeyName);
-                    CopyRegistry(sourceSubkey, destSubkey);
+                    using (RegistryKey destSubkey = dst.CreateSubKey(subkeyName))
+                    {
+                        CopyRegistry(sourceSubkey, destSubkey);
+                    }
                 }
             }
         }
