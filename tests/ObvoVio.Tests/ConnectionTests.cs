@@ -63,6 +63,14 @@ namespace ObvoVio.Tests
         {
             Disconnect();
             int sessions = Sessions();
+            ClickConnect(url);
+            Assert.True(App.WaitFor(() => Sessions() > sessions && Connected));
+            Assert.Contains(locale.GetString("main.message14"), app.TakeMessages());
+        }
+
+        /// <summary>Picks Test mode and TikTok, types the URL and clicks Connect.</summary>
+        private void ClickConnect(string url)
+        {
             app.Run(() =>
             {
                 Get<ComboBox>("listMode").SelectedIndex = 1;
@@ -70,8 +78,6 @@ namespace ObvoVio.Tests
                 Get<TextBox>("textLiveUrl").Text = url;
                 Get<Button>("btnConnect").PerformClick();
             });
-            Assert.True(App.WaitFor(() => Sessions() > sessions && Connected));
-            Assert.Contains(locale.GetString("main.message14"), app.TakeMessages());
         }
 
         private void Disconnect()
@@ -99,12 +105,7 @@ namespace ObvoVio.Tests
                 });
                 // A URL of spaces connects nothing and leaves Connect usable.
                 Disconnect();
-                app.Run(() =>
-                {
-                    Get<ComboBox>("listMode").SelectedIndex = 1;
-                    Get<TextBox>("textLiveUrl").Text = "   ";
-                    Get<Button>("btnConnect").PerformClick();
-                });
+                ClickConnect("   ");
                 Assert.Empty(app.TakeMessages());
                 Assert.True(app.Run(() => Get<Button>("btnConnect").Enabled));
                 Connect("https://www.tiktok.com/@viewer/live");
@@ -183,12 +184,7 @@ namespace ObvoVio.Tests
             {
                 Assert.True(App.WaitFor(() => { lock (lines) return lines.Contains("relay listening on http://127.0.0.1:3106"); }));
                 ClientInformation.SOCKET_ENDPOINT = "http://127.0.0.1:3106";
-                app.Run(() =>
-                {
-                    Get<ComboBox>("listMode").SelectedIndex = 1;
-                    Get<TextBox>("textLiveUrl").Text = "https://www.tiktok.com/@again/live";
-                    Get<Button>("btnConnect").PerformClick();
-                });
+                ClickConnect("https://www.tiktok.com/@again/live");
                 Assert.True(App.WaitFor(() => sessions() == 1 && Connected));
                 SocketIOClient.SocketIO old = main.socket;
 
