@@ -13,7 +13,7 @@ namespace ObvoVio.Tests
     {
         private static IEnumerable<string> KeysAskedFor()
         {
-            string src = Path.Combine(Root.Path, "003_ObvoVio", "src");
+            string src = Path.Combine(Root.Path, "ObvoVio", "src");
             return Directory.GetFiles(src, "*.cs", SearchOption.AllDirectories)
                 .SelectMany(file => Regex.Matches(File.ReadAllText(file), "GetString\\(\"([a-z]+\\.[A-Za-z0-9_]+)\"\\)").Cast<Match>())
                 .Select(match => match.Groups[1].Value)
