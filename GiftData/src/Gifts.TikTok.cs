@@ -24,13 +24,13 @@ namespace GiftData
             // All later lines add to data on this object straight away, so data must already exist
             // by the time the constructor returns; if it were null, the first Add would throw a
             // NullReferenceException before any gift was stored.
-            Gifts giftsTtt = new Gifts();
+            Gifts gifts = new Gifts();
             // Every entry has the same shape. The first Add argument is repeated verbatim as id3,
             // so a record reached by its key can report that key again. id2 is built as lowercase
             // name plus '_' plus price, here 'rose' + '_' + '1', and coins holds the same price as
             // a number. A price change has to update both coins and the id2 suffix to keep them in
             // step.
-            giftsTtt.data.Add("f6a9eece7ba9c1622cf9df0ccbb107ae", new GiftDTO
+            gifts.data.Add("f6a9eece7ba9c1622cf9df0ccbb107ae", new GiftDTO
             {
                 id1 = "5655",
                 id2 = "rose_1",
@@ -43,7 +43,7 @@ namespace GiftData
             // to the name. Any code that takes a price out of id2 has to split at the last
             // underscore; the first underscore would work too here, but not for a name that
             // contained one.
-            giftsTtt.data.Add("cf80cdd5731ea13290c9bc9853f004d3", new GiftDTO
+            gifts.data.Add("cf80cdd5731ea13290c9bc9853f004d3", new GiftDTO
             {
                 id1 = "9639",
                 id2 = "2024_1",
@@ -54,7 +54,7 @@ namespace GiftData
             // Part of the cheapest tier, which runs unbroken from Rose down to Gobble Gobble.
             // Every entry in that stretch has coins = 1 and an id2 ending in '_1', so ten gifts
             // from this tier come to 10 × 1 = 10 coins however they are mixed.
-            giftsTtt.data.Add("8a8a8fa22adb150dc5099409f79c5f56", new GiftDTO
+            gifts.data.Add("8a8a8fa22adb150dc5099409f79c5f56", new GiftDTO
             {
                 id1 = "5269",
                 id2 = "tiktok_1",
@@ -66,7 +66,7 @@ namespace GiftData
             // at 10 and at 30 coins under other keys. Only the key, id1 (5333, 5933, 5961) or id2
             // ('coffee_1', 'coffee_10', 'coffee_30') tell the three apart. Matching an incoming
             // gift by name alone could therefore land on the wrong price.
-            giftsTtt.data.Add("b1b98d0ffe64f642cb77648ed932f70e", new GiftDTO
+            gifts.data.Add("b1b98d0ffe64f642cb77648ed932f70e", new GiftDTO
             {
                 id1 = "5333",
                 id2 = "coffee_1",
@@ -77,7 +77,7 @@ namespace GiftData
             // The space in 'Ice Tea' is dropped in id2, giving 'icetea_1'. The same rule turns
             // every multi-word name into one unbroken lowercase run before the price suffix, so
             // word boundaries can't be recovered from id2.
-            giftsTtt.data.Add("454884cea46dbaccde85b2697ae95650", new GiftDTO
+            gifts.data.Add("454884cea46dbaccde85b2697ae95650", new GiftDTO
             {
                 id1 = "5464",
                 id2 = "icetea_1",
@@ -88,7 +88,7 @@ namespace GiftData
             // id1 here is 5588, while its 1-coin neighbours range from 5269 to 9639. Within a tier
             // the entries are not sorted by id1, and across the list id1 and coins rise
             // independently of each other.
-            giftsTtt.data.Add("98bdbfadb86bc72f55bbb32388d9940d", new GiftDTO
+            gifts.data.Add("98bdbfadb86bc72f55bbb32388d9940d", new GiftDTO
             {
                 id1 = "5588",
                 id2 = "nasilemak_1",
@@ -100,7 +100,7 @@ namespace GiftData
             // and comes before 6246, and later 1-coin entries drop back to 5523 and 5269-like
             // values. The Add calls are ordered by coins only, so nothing may assume id1 rises
             // with position.
-            giftsTtt.data.Add("40a052ebad2ced87e21593c03db28c55", new GiftDTO
+            gifts.data.Add("40a052ebad2ced87e21593c03db28c55", new GiftDTO
             {
                 id1 = "5778",
                 id2 = "orangejuice_1",
@@ -111,7 +111,7 @@ namespace GiftData
             // Neighbouring entries can have consecutive id1 values, 6246 here and 6247 in the next
             // entry, without sharing price tier, name or any other field. The same happens across
             // distant tiers further down.
-            giftsTtt.data.Add("01c0fbe6731978e24d4eb9cb92b86f04", new GiftDTO
+            gifts.data.Add("01c0fbe6731978e24d4eb9cb92b86f04", new GiftDTO
             {
                 id1 = "6246",
                 id2 = "thumbsup_1",
@@ -122,7 +122,7 @@ namespace GiftData
             // First of three 'Heart' entries, at 1, 10 and 200 coins. They share the display name
             // but differ in key, in id1 (6247, 5576, 5738) and in id2 ('heart_1', 'heart_10',
             // 'heart_200'), so one of each totals 1 + 10 + 200 = 211 coins.
-            giftsTtt.data.Add("bb94a077aba1a12b4b50cc1cf23a89fa", new GiftDTO
+            gifts.data.Add("bb94a077aba1a12b4b50cc1cf23a89fa", new GiftDTO
             {
                 id1 = "6247",
                 id2 = "heart_1",
@@ -133,7 +133,7 @@ namespace GiftData
             // The space in 'Cake Slice' is removed for id2, giving 'cakeslice_1'. The 20-coin
             // 'Cake' further down becomes 'cake_20', so a prefix match on 'cake' in id2 would find
             // both.
-            giftsTtt.data.Add("3bc95a190c2f65b87e8672ddb1fa4991", new GiftDTO
+            gifts.data.Add("3bc95a190c2f65b87e8672ddb1fa4991", new GiftDTO
             {
                 id1 = "6784",
                 id2 = "cakeslice_1",
@@ -144,7 +144,7 @@ namespace GiftData
             // 'Love you' here and 'Love You' at 199 coins differ only in the case of one letter.
             // Their id2 values, 'loveyou_1' and 'loveyou_199', are both fully lowercase, so within
             // id2 only the price suffix keeps them apart.
-            giftsTtt.data.Add("9cc64b2d7dbbc5ab3a0d63528be42b37", new GiftDTO
+            gifts.data.Add("9cc64b2d7dbbc5ab3a0d63528be42b37", new GiftDTO
             {
                 id1 = "6890",
                 id2 = "loveyou_1",
@@ -155,7 +155,7 @@ namespace GiftData
             // id1 7024 sits between 6890 and 9354 in this stretch. The id1 strings shown all have
             // four digits, so ordinal string comparison and numeric comparison put them in the
             // same order; a five-digit id1 would not sort that way as text.
-            giftsTtt.data.Add("af4afb83ebde145a098ed3d8790a68c0", new GiftDTO
+            gifts.data.Add("af4afb83ebde145a098ed3d8790a68c0", new GiftDTO
             {
                 id1 = "7024",
                 id2 = "sobeautiful_1",
@@ -166,7 +166,7 @@ namespace GiftData
             // The name uses the typographic right single quotation mark (U+2019), not the ASCII
             // apostrophe. A name typed with the ASCII character would not be equal to this string
             // under ordinal comparison. id2 leaves the mark out entirely, giving 'imhere_1'.
-            giftsTtt.data.Add("4a4d2211331d87ac8dc2ff8614d18b89", new GiftDTO
+            gifts.data.Add("4a4d2211331d87ac8dc2ff8614d18b89", new GiftDTO
             {
                 id1 = "9354",
                 id2 = "imhere_1",
@@ -176,7 +176,7 @@ namespace GiftData
             });
             // id1 9355 is one above the previous entry's 9354, another pair of adjacent id1 values
             // within the 1-coin tier.
-            giftsTtt.data.Add("cfdf6e5d978dceaaecdc7e7cf47d80fc", new GiftDTO
+            gifts.data.Add("cfdf6e5d978dceaaecdc7e7cf47d80fc", new GiftDTO
             {
                 id1 = "9355",
                 id2 = "socute_1",
@@ -186,7 +186,7 @@ namespace GiftData
             });
             // Two words in lowercase become the id2 stem 'fairywings'. Only the original name
             // keeps the space and the capital F, so display text must come from name, not id2.
-            giftsTtt.data.Add("4ea8d2e115185b20afef2ace4af4dcda", new GiftDTO
+            gifts.data.Add("4ea8d2e115185b20afef2ace4af4dcda", new GiftDTO
             {
                 id1 = "9463",
                 id2 = "fairywings_1",
@@ -194,7 +194,7 @@ namespace GiftData
                 name = "Fairy wings",
                 coins = 1
             });
-            giftsTtt.data.Add("5950e1791af4cbc41c256c6f32893401", new GiftDTO
+            gifts.data.Add("5950e1791af4cbc41c256c6f32893401", new GiftDTO
             {
                 id1 = "9583",
                 id2 = "cool_1",
@@ -204,7 +204,7 @@ namespace GiftData
             });
             // id1 7934 is out of step with the 9583 just before it, which shows again that the
             // list is grouped by price rather than by id1.
-            giftsTtt.data.Add("c337bb4d1e8088b3ee06b392f02bf7c9", new GiftDTO
+            gifts.data.Add("c337bb4d1e8088b3ee06b392f02bf7c9", new GiftDTO
             {
                 id1 = "7934",
                 id2 = "heartme_1",
@@ -215,7 +215,7 @@ namespace GiftData
             // Short names follow the same rule: 'GG' lowercases to 'gg', giving 'gg_1'. The
             // 1200-coin 'Epic GG' further down becomes 'epicgg_1200', so a substring search for
             // 'gg' in id2 would hit both.
-            giftsTtt.data.Add("2c585317dae8bb89f64aa90531d9dfc5", new GiftDTO
+            gifts.data.Add("2c585317dae8bb89f64aa90531d9dfc5", new GiftDTO
             {
                 id1 = "6064",
                 id2 = "gg_1",
@@ -226,7 +226,7 @@ namespace GiftData
             // '5827' here and '5826' in the next entry are both four characters, so comparing them
             // as strings gives the same order as comparing them as numbers. That holds for every
             // id1 in this list, since all have four digits.
-            giftsTtt.data.Add("c0c87db771bb007a4c7335cc08507d77", new GiftDTO
+            gifts.data.Add("c0c87db771bb007a4c7335cc08507d77", new GiftDTO
             {
                 id1 = "5827",
                 id2 = "icecreamcone_1",
@@ -234,7 +234,7 @@ namespace GiftData
                 name = "Ice Cream Cone",
                 coins = 1
             });
-            giftsTtt.data.Add("cabb57874cf0c006431083ad91b0c6f8", new GiftDTO
+            gifts.data.Add("cabb57874cf0c006431083ad91b0c6f8", new GiftDTO
             {
                 id1 = "5826",
                 id2 = "cloudbread_1",
@@ -245,7 +245,7 @@ namespace GiftData
             // The id2 stem 'glowstick' drops the space from 'Glow Stick'. Like every stem here it
             // has only lowercase letters, apart from the leading digits of the 2024-named gifts
             // and the ñ in 'piñata'.
-            giftsTtt.data.Add("9f6b8714c464709e13963815ac75a343", new GiftDTO
+            gifts.data.Add("9f6b8714c464709e13963815ac75a343", new GiftDTO
             {
                 id1 = "6788",
                 id2 = "glowstick_1",
@@ -253,7 +253,7 @@ namespace GiftData
                 name = "Glow Stick",
                 coins = 1
             });
-            giftsTtt.data.Add("8f81d8b402ea7cc57cd8849e41c9bc3d", new GiftDTO
+            gifts.data.Add("8f81d8b402ea7cc57cd8849e41c9bc3d", new GiftDTO
             {
                 id1 = "6912",
                 id2 = "catpaws_1",
@@ -261,7 +261,7 @@ namespace GiftData
                 name = "Cat Paws",
                 coins = 1
             });
-            giftsTtt.data.Add("4e7e3b0134aa675e28a7fe6bf6459716", new GiftDTO
+            gifts.data.Add("4e7e3b0134aa675e28a7fe6bf6459716", new GiftDTO
             {
                 id1 = "7032",
                 id2 = "maracas_1",
@@ -271,7 +271,7 @@ namespace GiftData
             });
             // Another name with U+2019 instead of an ASCII apostrophe, so 'It's corn' typed on a
             // keyboard would not match. The id2 'itscorn_1' drops the mark.
-            giftsTtt.data.Add("3c38e674bce2c6163b79822327f7f9b1", new GiftDTO
+            gifts.data.Add("3c38e674bce2c6163b79822327f7f9b1", new GiftDTO
             {
                 id1 = "7096",
                 id2 = "itscorn_1",
@@ -279,7 +279,7 @@ namespace GiftData
                 name = "It’s corn",
                 coins = 1
             });
-            giftsTtt.data.Add("78cdb4a01220f88cdf00a0f73a17dd22", new GiftDTO
+            gifts.data.Add("78cdb4a01220f88cdf00a0f73a17dd22", new GiftDTO
             {
                 id1 = "7813",
                 id2 = "healthpotion_1",
@@ -287,7 +287,7 @@ namespace GiftData
                 name = "Health Potion",
                 coins = 1
             });
-            giftsTtt.data.Add("e7b34b54f34ade3b7eff678487e24fa7", new GiftDTO
+            gifts.data.Add("e7b34b54f34ade3b7eff678487e24fa7", new GiftDTO
             {
                 id1 = "8239",
                 id2 = "whiterose_1",
@@ -298,7 +298,7 @@ namespace GiftData
             // id1 7178 falls between 8239 and 7477 in list order. Any code that wants gifts sorted
             // by id1 has to sort them itself, because this method only guarantees non-decreasing
             // coins along the Add sequence.
-            giftsTtt.data.Add("40f7739d07aa005f180f9532bf8b5375", new GiftDTO
+            gifts.data.Add("40f7739d07aa005f180f9532bf8b5375", new GiftDTO
             {
                 id1 = "7178",
                 id2 = "sparkler_1",
@@ -306,7 +306,7 @@ namespace GiftData
                 name = "Sparkler",
                 coins = 1
             });
-            giftsTtt.data.Add("59804990df89a653dc11fb4c615efeb6", new GiftDTO
+            gifts.data.Add("59804990df89a653dc11fb4c615efeb6", new GiftDTO
             {
                 id1 = "7477",
                 id2 = "panettone_1",
@@ -314,7 +314,7 @@ namespace GiftData
                 name = "Panettone",
                 coins = 1
             });
-            giftsTtt.data.Add("b1399f931cc76b36fdcc33ae175e12eb", new GiftDTO
+            gifts.data.Add("b1399f931cc76b36fdcc33ae175e12eb", new GiftDTO
             {
                 id1 = "9087",
                 id2 = "flameheart_1",
@@ -325,7 +325,7 @@ namespace GiftData
             // First of two 'Birthday Cake' entries; the other costs 300 coins under id1 5776.
             // Their id2 values 'birthdaycake_1' and 'birthdaycake_300' differ only in the suffix,
             // and the second is 300 times the price of this one.
-            giftsTtt.data.Add("0dcdeab0a7d7c5508787c18ed1b34231", new GiftDTO
+            gifts.data.Add("0dcdeab0a7d7c5508787c18ed1b34231", new GiftDTO
             {
                 id1 = "9097",
                 id2 = "birthdaycake_1",
@@ -333,7 +333,7 @@ namespace GiftData
                 name = "Birthday Cake",
                 coins = 1
             });
-            giftsTtt.data.Add("9d7cc96775f06a7cbec0394674520df6", new GiftDTO
+            gifts.data.Add("9d7cc96775f06a7cbec0394674520df6", new GiftDTO
             {
                 id1 = "6652",
                 id2 = "lightningbolt_1",
@@ -341,7 +341,7 @@ namespace GiftData
                 name = "Lightning Bolt ",
                 coins = 1
             });
-            giftsTtt.data.Add("9dc527d3503ac18b91a7b663a6191e40", new GiftDTO
+            gifts.data.Add("9dc527d3503ac18b91a7b663a6191e40", new GiftDTO
             {
                 id1 = "7002",
                 id2 = "gardengnome_1",
@@ -351,7 +351,7 @@ namespace GiftData
             });
             // id1 6002 is lower than most of the values around it. Close id1 values turn up in
             // unrelated tiers, for example 6003 belongs to the 28888-coin Carriage.
-            giftsTtt.data.Add("03b523e65807d53f669e2c53db0b238e", new GiftDTO
+            gifts.data.Add("03b523e65807d53f669e2c53db0b238e", new GiftDTO
             {
                 id1 = "6002",
                 id2 = "chocolatestick_1",
@@ -362,7 +362,7 @@ namespace GiftData
             // id1 6198 is next to 6199 and 6200, the 1000-coin Email Message and Mirror Bloom. A
             // one-step difference in id1 can go with a 999-coin difference in price, so id1
             // closeness says nothing about value.
-            giftsTtt.data.Add("1c74c6000be785e0256ca03271841ca0", new GiftDTO
+            gifts.data.Add("1c74c6000be785e0256ca03271841ca0", new GiftDTO
             {
                 id1 = "6198",
                 id2 = "travelplane_1",
@@ -372,7 +372,7 @@ namespace GiftData
             });
             // First of two 'Star' entries, at 1 and 99 coins under id1 7036 and 6432. The id2
             // values 'star_1' and 'star_99' are the only text that tells them apart by price.
-            giftsTtt.data.Add("9ade5bdafb5b25502294e0ecc9e340fb", new GiftDTO
+            gifts.data.Add("9ade5bdafb5b25502294e0ecc9e340fb", new GiftDTO
             {
                 id1 = "7036",
                 id2 = "star_1",
@@ -380,7 +380,7 @@ namespace GiftData
                 name = "Star",
                 coins = 1
             });
-            giftsTtt.data.Add("9d53cbb6f7c0122fd67786d32f6527c4", new GiftDTO
+            gifts.data.Add("9d53cbb6f7c0122fd67786d32f6527c4", new GiftDTO
             {
                 id1 = "6550",
                 id2 = "chili_1",
@@ -390,7 +390,7 @@ namespace GiftData
             });
             // All-capital names are lowercased for id2, so 'I LOVE MX' becomes 'ilovemx_1'. id2
             // cannot give back the original capitalisation; only name keeps it.
-            giftsTtt.data.Add("8821abd67e62ea2d9244ec99c2403bc4", new GiftDTO
+            gifts.data.Add("8821abd67e62ea2d9244ec99c2403bc4", new GiftDTO
             {
                 id1 = "6956",
                 id2 = "ilovemx_1",
@@ -398,7 +398,7 @@ namespace GiftData
                 name = "I LOVE MX",
                 coins = 1
             });
-            giftsTtt.data.Add("42784d473949bbf273af5c765ed378da", new GiftDTO
+            gifts.data.Add("42784d473949bbf273af5c765ed378da", new GiftDTO
             {
                 id1 = "5590",
                 id2 = "roticanai_1",
@@ -408,7 +408,7 @@ namespace GiftData
             });
             // id2 'levelup_1' merges the two words. The shown entries keep every id2 unique by
             // stem plus price suffix, even where two gifts share a name.
-            giftsTtt.data.Add("7c963916830a85d2b36d86011ca942d7", new GiftDTO
+            gifts.data.Add("7c963916830a85d2b36d86011ca942d7", new GiftDTO
             {
                 id1 = "6538",
                 id2 = "levelup_1",
@@ -416,7 +416,7 @@ namespace GiftData
                 name = "Level Up",
                 coins = 1
             });
-            giftsTtt.data.Add("029ecf7f0cc34a3e4354173b94d41c4d", new GiftDTO
+            gifts.data.Add("029ecf7f0cc34a3e4354173b94d41c4d", new GiftDTO
             {
                 id1 = "7534",
                 id2 = "candycane_1",
@@ -427,7 +427,7 @@ namespace GiftData
             // First of two 'Fire' entries: this one costs 1 coin under id1 5523, the other 5 coins
             // under id1 5719. Five of these equal one of the other in coins, 5 × 1 = 5, yet they
             // are separate records with separate keys.
-            giftsTtt.data.Add("77a21946b8d82a2fea4c63c9c69975c9", new GiftDTO
+            gifts.data.Add("77a21946b8d82a2fea4c63c9c69975c9", new GiftDTO
             {
                 id1 = "5523",
                 id2 = "fire_1",
@@ -435,7 +435,7 @@ namespace GiftData
                 name = "Fire",
                 coins = 1
             });
-            giftsTtt.data.Add("73157f7a0bfd9c8c379276f84c4ccf45", new GiftDTO
+            gifts.data.Add("73157f7a0bfd9c8c379276f84c4ccf45", new GiftDTO
             {
                 id1 = "5860",
                 id2 = "chocolate_1",
@@ -446,7 +446,7 @@ namespace GiftData
             // Spelled 'Chilli Crab' with two l's, while the earlier gift is 'Chili' with one. The
             // id2 stems 'chillicrab' and 'chili' differ, so neither is a prefix match for the
             // other.
-            giftsTtt.data.Add("38fd38e586e99be9f03b9f2744b207cd", new GiftDTO
+            gifts.data.Add("38fd38e586e99be9f03b9f2744b207cd", new GiftDTO
             {
                 id1 = "6754",
                 id2 = "chillicrab_1",
@@ -454,7 +454,7 @@ namespace GiftData
                 name = "Chilli Crab",
                 coins = 1
             });
-            giftsTtt.data.Add("32ed63d4b3f019e70a72291d8c4671f8", new GiftDTO
+            gifts.data.Add("32ed63d4b3f019e70a72291d8c4671f8", new GiftDTO
             {
                 id1 = "5685",
                 id2 = "enjoymusic_1",
@@ -464,7 +464,7 @@ namespace GiftData
             });
             // id1 5906 is lower than the 6754 and 5685 just before it, in no steady direction.
             // Position in the list gives only price order.
-            giftsTtt.data.Add("9426d614921b335ede70dad8e5589c42", new GiftDTO
+            gifts.data.Add("9426d614921b335ede70dad8e5589c42", new GiftDTO
             {
                 id1 = "5906",
                 id2 = "earth_1",
@@ -472,7 +472,7 @@ namespace GiftData
                 name = "Earth",
                 coins = 1
             });
-            giftsTtt.data.Add("2752933dcfb0634e5dee70bcc42998d9", new GiftDTO
+            gifts.data.Add("2752933dcfb0634e5dee70bcc42998d9", new GiftDTO
             {
                 id1 = "7897",
                 id2 = "baseball_1",
@@ -482,7 +482,7 @@ namespace GiftData
             });
             // id1 7933 is next to 7934 used by 'Heart Me' much earlier in the same tier. Adjacent
             // id1 values do not have to be adjacent in the list.
-            giftsTtt.data.Add("415750dbb2dbf6c88332fa1e1f73ae78", new GiftDTO
+            gifts.data.Add("415750dbb2dbf6c88332fa1e1f73ae78", new GiftDTO
             {
                 id1 = "7933",
                 id2 = "funnyface_1",
@@ -493,7 +493,7 @@ namespace GiftData
             // Last entry of the 1-coin tier. The next Add moves up to 2 coins, which keeps the
             // whole sequence in non-decreasing price order; a new 1-coin gift would keep that
             // order if added anywhere above this point.
-            giftsTtt.data.Add("0cd4415b96a49b438c2b63204b63bc26", new GiftDTO
+            gifts.data.Add("0cd4415b96a49b438c2b63204b63bc26", new GiftDTO
             {
                 id1 = "9604",
                 id2 = "gobblegobble_1",
@@ -503,7 +503,7 @@ namespace GiftData
             });
             // Only two gifts cost 2 coins, this one and Feather. Both id2 values end in '_2',
             // matching coins 2, so two of either come to 2 × 2 = 4 coins.
-            giftsTtt.data.Add("5cfa7781c569f2b6bc58223958b8767f", new GiftDTO
+            gifts.data.Add("5cfa7781c569f2b6bc58223958b8767f", new GiftDTO
             {
                 id1 = "9139",
                 id2 = "teambracelet_2",
@@ -511,7 +511,7 @@ namespace GiftData
                 name = "Team Bracelet",
                 coins = 2
             });
-            giftsTtt.data.Add("24732d43633146483f40038343110fad", new GiftDTO
+            gifts.data.Add("24732d43633146483f40038343110fad", new GiftDTO
             {
                 id1 = "5525",
                 id2 = "feather_2",
@@ -521,7 +521,7 @@ namespace GiftData
             });
             // The 5-coin tier starts here and runs through Okay. Five Finger Hearts come to 5 × 5
             // = 25 coins, the same price as one 25-coin 'Plus one' further down.
-            giftsTtt.data.Add("c698edfc6bcb321b0ef48773cae6225a", new GiftDTO
+            gifts.data.Add("c698edfc6bcb321b0ef48773cae6225a", new GiftDTO
             {
                 id1 = "5487",
                 id2 = "fingerheart_5",
@@ -531,7 +531,7 @@ namespace GiftData
             });
             // Second 'Fire', 5 coins under id1 5719, against 1 coin for the earlier one under id1
             // 5523. Its id2 'fire_5' differs from 'fire_1' only in the suffix.
-            giftsTtt.data.Add("188fc8dba2c588eef868e5c45b99a971", new GiftDTO
+            gifts.data.Add("188fc8dba2c588eef868e5c45b99a971", new GiftDTO
             {
                 id1 = "5719",
                 id2 = "fire_5",
@@ -539,7 +539,7 @@ namespace GiftData
                 name = "Fire",
                 coins = 5
             });
-            giftsTtt.data.Add("61eff3f34178ad472245a73950142e8a", new GiftDTO
+            gifts.data.Add("61eff3f34178ad472245a73950142e8a", new GiftDTO
             {
                 id1 = "5757",
                 id2 = "icecream_5",
@@ -547,7 +547,7 @@ namespace GiftData
                 name = "Ice cream",
                 coins = 5
             });
-            giftsTtt.data.Add("d30320d57efd64d5d8191564bfaf7b0e", new GiftDTO
+            gifts.data.Add("d30320d57efd64d5d8191564bfaf7b0e", new GiftDTO
             {
                 id1 = "6008",
                 id2 = "popcorn_5",
@@ -558,7 +558,7 @@ namespace GiftData
             // 'Ginger Man' and the later 'Gingerbread man' are different names with id2 stems
             // 'gingerman' and 'gingerbreadman'. A prefix search for 'gingerman' in id2 would also
             // find the 1200-coin 'gingermanparty_1200'.
-            giftsTtt.data.Add("8daab44448305843145a9fb7a5c2ff4e", new GiftDTO
+            gifts.data.Add("8daab44448305843145a9fb7a5c2ff4e", new GiftDTO
             {
                 id1 = "9671",
                 id2 = "gingerman_5",
@@ -566,7 +566,7 @@ namespace GiftData
                 name = "Ginger Man",
                 coins = 5
             });
-            giftsTtt.data.Add("b2b238194dae41ed0b2c151e123272e3", new GiftDTO
+            gifts.data.Add("b2b238194dae41ed0b2c151e123272e3", new GiftDTO
             {
                 id1 = "7504",
                 id2 = "holidaystocking_5",
@@ -574,7 +574,7 @@ namespace GiftData
                 name = "Holiday Stocking",
                 coins = 5
             });
-            giftsTtt.data.Add("861f23be9b6ca10c6934ba5b9dc138ce", new GiftDTO
+            gifts.data.Add("861f23be9b6ca10c6934ba5b9dc138ce", new GiftDTO
             {
                 id1 = "9656",
                 id2 = "gingerbreadman_5",
@@ -582,7 +582,7 @@ namespace GiftData
                 name = "Gingerbread man",
                 coins = 5
             });
-            giftsTtt.data.Add("22a0bd7740bd3edc738b10e7ecef7bdf", new GiftDTO
+            gifts.data.Add("22a0bd7740bd3edc738b10e7ecef7bdf", new GiftDTO
             {
                 id1 = "6812",
                 id2 = "fantastic_5",
@@ -592,7 +592,7 @@ namespace GiftData
             });
             // id1 5517 is directly followed by 5518 in the next entry, a case where list order and
             // id1 order agree. It is not the general rule for this list.
-            giftsTtt.data.Add("0d6b4c988e44d191489819587271bc80", new GiftDTO
+            gifts.data.Add("0d6b4c988e44d191489819587271bc80", new GiftDTO
             {
                 id1 = "5517",
                 id2 = "durian_5",
@@ -600,7 +600,7 @@ namespace GiftData
                 name = "Durian",
                 coins = 5
             });
-            giftsTtt.data.Add("b4b43cb6de93fe0fcc7083fae8446013", new GiftDTO
+            gifts.data.Add("b4b43cb6de93fe0fcc7083fae8446013", new GiftDTO
             {
                 id1 = "5518",
                 id2 = "instantnoodles_5",
@@ -611,7 +611,7 @@ namespace GiftData
             // A one-word name gives a short id2 'wau_5'. Stem length ranges from two letters
             // ('gg', 'ko') to long runs such as 'dancingbeaverinsunglasses', so nothing may assume
             // a fixed id2 length.
-            giftsTtt.data.Add("3eda1d473c888cdfa2d66c6c3725a0a5", new GiftDTO
+            gifts.data.Add("3eda1d473c888cdfa2d66c6c3725a0a5", new GiftDTO
             {
                 id1 = "5589",
                 id2 = "wau_5",
@@ -619,7 +619,7 @@ namespace GiftData
                 name = "Wau",
                 coins = 5
             });
-            giftsTtt.data.Add("e0c22de57e32a3ad7ef2505bf128b293", new GiftDTO
+            gifts.data.Add("e0c22de57e32a3ad7ef2505bf128b293", new GiftDTO
             {
                 id1 = "6774",
                 id2 = "wideeyewurstie_5",
@@ -629,7 +629,7 @@ namespace GiftData
             });
             // id1 7224 sits between 6774 and 7707 in this tier. Within one price the order of
             // entries is neither by id1 nor alphabetical.
-            giftsTtt.data.Add("f999e29b1b71f2d7d29302d05d13e0d8", new GiftDTO
+            gifts.data.Add("f999e29b1b71f2d7d29302d05d13e0d8", new GiftDTO
             {
                 id1 = "7224",
                 id2 = "biglove_5",
@@ -638,7 +638,7 @@ namespace GiftData
                 coins = 5
             });
             // This name also uses U+2019. id2 drops it, leaving 'imblue_5'.
-            giftsTtt.data.Add("f361a69406835f271c0993b580f0985c", new GiftDTO
+            gifts.data.Add("f361a69406835f271c0993b580f0985c", new GiftDTO
             {
                 id1 = "7707",
                 id2 = "imblue_5",
@@ -646,7 +646,7 @@ namespace GiftData
                 name = "I’m blue",
                 coins = 5
             });
-            giftsTtt.data.Add("430d43edd5ec318de7bde0f7e7a05cee", new GiftDTO
+            gifts.data.Add("430d43edd5ec318de7bde0f7e7a05cee", new GiftDTO
             {
                 id1 = "8843",
                 id2 = "pinkshoes_5",
@@ -654,7 +654,7 @@ namespace GiftData
                 name = "Pink shoes",
                 coins = 5
             });
-            giftsTtt.data.Add("21a311f6a240d36104cb9f7039b62905", new GiftDTO
+            gifts.data.Add("21a311f6a240d36104cb9f7039b62905", new GiftDTO
             {
                 id1 = "8860",
                 id2 = "sweetmelon_5",
@@ -664,7 +664,7 @@ namespace GiftData
             });
             // id1 8302 comes after 8860 in list order. The 5-coin tier closes two entries further
             // on with 'Okay'.
-            giftsTtt.data.Add("88ba8a7cac68d5811c9fae39846b9a02", new GiftDTO
+            gifts.data.Add("88ba8a7cac68d5811c9fae39846b9a02", new GiftDTO
             {
                 id1 = "8302",
                 id2 = "phoenixflower_5",
@@ -672,7 +672,7 @@ namespace GiftData
                 name = "Phoenix Flower",
                 coins = 5
             });
-            giftsTtt.data.Add("7c4d0abe9cbc606009ebcdc7dabd7adf", new GiftDTO
+            gifts.data.Add("7c4d0abe9cbc606009ebcdc7dabd7adf", new GiftDTO
             {
                 id1 = "8635",
                 id2 = "okay_5",
@@ -682,7 +682,7 @@ namespace GiftData
             });
             // Guacamole is the only 6-coin gift; the prices go 5, 6, 7 across this boundary. A new
             // 6-coin gift placed here would keep the ascending price order.
-            giftsTtt.data.Add("a7e8143a1eeaf3d13b542ea24a8a060b", new GiftDTO
+            gifts.data.Add("a7e8143a1eeaf3d13b542ea24a8a060b", new GiftDTO
             {
                 id1 = "6519",
                 id2 = "guacamole_6",
@@ -692,7 +692,7 @@ namespace GiftData
             });
             // The 7-coin tier has three gifts: Carnation, Waving Hand and Lollipop. One of each
             // totals 3 × 7 = 21 coins.
-            giftsTtt.data.Add("b0ac38381bacd00b6a8b659fbee9558f", new GiftDTO
+            gifts.data.Add("b0ac38381bacd00b6a8b659fbee9558f", new GiftDTO
             {
                 id1 = "8193",
                 id2 = "carnation_7",
@@ -700,7 +700,7 @@ namespace GiftData
                 name = "Carnation",
                 coins = 7
             });
-            giftsTtt.data.Add("dd5d22d50b2ba3f5f2cb5a902de9acd7", new GiftDTO
+            gifts.data.Add("dd5d22d50b2ba3f5f2cb5a902de9acd7", new GiftDTO
             {
                 id1 = "5959",
                 id2 = "wavinghand_7",
@@ -708,7 +708,7 @@ namespace GiftData
                 name = "Waving Hand",
                 coins = 7
             });
-            giftsTtt.data.Add("96aac133ce0227a0003493e5e0ef24c5", new GiftDTO
+            gifts.data.Add("96aac133ce0227a0003493e5e0ef24c5", new GiftDTO
             {
                 id1 = "6208",
                 id2 = "lollipop_7",
@@ -719,7 +719,7 @@ namespace GiftData
             // The only 8-coin gift. Its name contains 'Coffee' but it is a different record from
             // the three named exactly 'Coffee', and its id2 stem 'whippedcoffee' differs from
             // 'coffee'.
-            giftsTtt.data.Add("deaf91412273a03d30289914276cf92a", new GiftDTO
+            gifts.data.Add("deaf91412273a03d30289914276cf92a", new GiftDTO
             {
                 id1 = "5817",
                 id2 = "whippedcoffee_8",
@@ -729,7 +729,7 @@ namespace GiftData
             });
             // The 9-coin tier runs from here through Nachos, six gifts in all. One of each comes
             // to 6 × 9 = 54 coins.
-            giftsTtt.data.Add("3af52dd771e0d986280a171d9df7ca39", new GiftDTO
+            gifts.data.Add("3af52dd771e0d986280a171d9df7ca39", new GiftDTO
             {
                 id1 = "8243",
                 id2 = "cheeryouup_9",
@@ -737,7 +737,7 @@ namespace GiftData
                 name = "Cheer You Up",
                 coins = 9
             });
-            giftsTtt.data.Add("54b3316414ac321e1146261fc3012f43", new GiftDTO
+            gifts.data.Add("54b3316414ac321e1146261fc3012f43", new GiftDTO
             {
                 id1 = "5806",
                 id2 = "applause_9",
@@ -745,7 +745,7 @@ namespace GiftData
                 name = "Applause",
                 coins = 9
             });
-            giftsTtt.data.Add("c52e0e290b18b790c104b63066203c7a", new GiftDTO
+            gifts.data.Add("c52e0e290b18b790c104b63066203c7a", new GiftDTO
             {
                 id1 = "9719",
                 id2 = "snowboard_9",
@@ -755,7 +755,7 @@ namespace GiftData
             });
             // id1 6112 is followed by 6113 for Taco in the next entry, another adjacent pair
             // inside one tier.
-            giftsTtt.data.Add("5a2fa565d1321f7abc2dcb8accc09b81", new GiftDTO
+            gifts.data.Add("5a2fa565d1321f7abc2dcb8accc09b81", new GiftDTO
             {
                 id1 = "6112",
                 id2 = "kingcake_9",
@@ -763,7 +763,7 @@ namespace GiftData
                 name = "King Cake",
                 coins = 9
             });
-            giftsTtt.data.Add("324217d72b0da8b19038acbe806e24b4", new GiftDTO
+            gifts.data.Add("324217d72b0da8b19038acbe806e24b4", new GiftDTO
             {
                 id1 = "6113",
                 id2 = "taco_9",
@@ -771,7 +771,7 @@ namespace GiftData
                 name = "Taco",
                 coins = 9
             });
-            giftsTtt.data.Add("e370551479a89e622ac09193004100c9", new GiftDTO
+            gifts.data.Add("e370551479a89e622ac09193004100c9", new GiftDTO
             {
                 id1 = "6484",
                 id2 = "nachos_9",
@@ -782,7 +782,7 @@ namespace GiftData
             // The 10-coin tier, the biggest of the low prices, begins here. 'Rosa', 'Forever Rosa'
             // (399) and 'Rosa Nebula' (15000) are separate names, so a prefix match on 'Rosa'
             // would collect three different prices.
-            giftsTtt.data.Add("b2e4aa13f4caa4b9757f87f731a2fcb8", new GiftDTO
+            gifts.data.Add("b2e4aa13f4caa4b9757f87f731a2fcb8", new GiftDTO
             {
                 id1 = "8913",
                 id2 = "rosa_10",
@@ -792,7 +792,7 @@ namespace GiftData
             });
             // First of two 'I love you' entries, at 10 and 49 coins under id1 5779 and 8259. Their
             // id2 values are 'iloveyou_10' and 'iloveyou_49'.
-            giftsTtt.data.Add("7e6fa5ee0ff2550675281150c3472311", new GiftDTO
+            gifts.data.Add("7e6fa5ee0ff2550675281150c3472311", new GiftDTO
             {
                 id1 = "5779",
                 id2 = "iloveyou_10",
@@ -802,7 +802,7 @@ namespace GiftData
             });
             // Second 'Coffee', id1 5933, ten times the price of the 1-coin one. Telling them apart
             // by name is impossible, so any lookup has to use key, id1 or id2.
-            giftsTtt.data.Add("a24ffe2bf54517c1123131839c22f8ed", new GiftDTO
+            gifts.data.Add("a24ffe2bf54517c1123131839c22f8ed", new GiftDTO
             {
                 id1 = "5933",
                 id2 = "coffee_10",
@@ -810,7 +810,7 @@ namespace GiftData
                 name = "Coffee",
                 coins = 10
             });
-            giftsTtt.data.Add("0a548275d5d35d8ccdfe8d3cc0292d2f", new GiftDTO
+            gifts.data.Add("0a548275d5d35d8ccdfe8d3cc0292d2f", new GiftDTO
             {
                 id1 = "5756",
                 id2 = "balloons_10",
@@ -820,7 +820,7 @@ namespace GiftData
             });
             // 'Tiny Diny' costs 10, and 'Festive Tiny Diny' costs 15 under the stem
             // 'festivetinydiny'. One of each adds up to 25 coins.
-            giftsTtt.data.Add("b1dd296c88e3b21c67417180f0a32692", new GiftDTO
+            gifts.data.Add("b1dd296c88e3b21c67417180f0a32692", new GiftDTO
             {
                 id1 = "6560",
                 id2 = "tinydiny_10",
@@ -828,7 +828,7 @@ namespace GiftData
                 name = "Tiny Diny",
                 coins = 10
             });
-            giftsTtt.data.Add("33572bda5842455bd299a29b88c80bae", new GiftDTO
+            gifts.data.Add("33572bda5842455bd299a29b88c80bae", new GiftDTO
             {
                 id1 = "9242",
                 id2 = "pumpkinspicelatte_10",
@@ -838,7 +838,7 @@ namespace GiftData
             });
             // Second 'Heart', 10 coins under id1 5576. It sits between the 1-coin and 200-coin
             // entries of the same name.
-            giftsTtt.data.Add("7aa2f8950974e2321aef307ba2c20e10", new GiftDTO
+            gifts.data.Add("7aa2f8950974e2321aef307ba2c20e10", new GiftDTO
             {
                 id1 = "5576",
                 id2 = "heart_10",
@@ -846,7 +846,7 @@ namespace GiftData
                 name = "Heart",
                 coins = 10
             });
-            giftsTtt.data.Add("95452c0d93e5f7b2c2e7311e202ee255", new GiftDTO
+            gifts.data.Add("95452c0d93e5f7b2c2e7311e202ee255", new GiftDTO
             {
                 id1 = "6483",
                 id2 = "spinningtop_10",
@@ -856,7 +856,7 @@ namespace GiftData
             });
             // A two-word name becomes the id2 stem 'independenceday'. Like every stem, it is all
             // lowercase with no separators.
-            giftsTtt.data.Add("a530cd35e4f9287beaf4d6551323908e", new GiftDTO
+            gifts.data.Add("a530cd35e4f9287beaf4d6551323908e", new GiftDTO
             {
                 id1 = "6633",
                 id2 = "independenceday_10",
@@ -864,7 +864,7 @@ namespace GiftData
                 name = "Independence Day",
                 coins = 10
             });
-            giftsTtt.data.Add("343b038310630066f22e09876a71c0fc", new GiftDTO
+            gifts.data.Add("343b038310630066f22e09876a71c0fc", new GiftDTO
             {
                 id1 = "6756",
                 id2 = "hot_10",
@@ -872,7 +872,7 @@ namespace GiftData
                 name = "Hot",
                 coins = 10
             });
-            giftsTtt.data.Add("3893119eb5310b9b1350a79324d6a424", new GiftDTO
+            gifts.data.Add("3893119eb5310b9b1350a79324d6a424", new GiftDTO
             {
                 id1 = "7341",
                 id2 = "panther_10",
@@ -882,7 +882,7 @@ namespace GiftData
             });
             // id1 7527 here is close to 7525, the 2000-coin 'Christmas Carousel'. Close id1 values
             // again go with very different prices.
-            giftsTtt.data.Add("54fb626cb9b0558807a0f4682d45c860", new GiftDTO
+            gifts.data.Add("54fb626cb9b0558807a0f4682d45c860", new GiftDTO
             {
                 id1 = "7527",
                 id2 = "christmaswreath_10",
@@ -890,7 +890,7 @@ namespace GiftData
                 name = "Christmas Wreath",
                 coins = 10
             });
-            giftsTtt.data.Add("fd46245d25f247c82c896742ee2cbfc5", new GiftDTO
+            gifts.data.Add("fd46245d25f247c82c896742ee2cbfc5", new GiftDTO
             {
                 id1 = "9458",
                 id2 = "asmrtime_10",
@@ -898,7 +898,7 @@ namespace GiftData
                 name = "ASMR Time ",
                 coins = 10
             });
-            giftsTtt.data.Add("73315a7a49bd80c8f3f7a889ea0e28c1", new GiftDTO
+            gifts.data.Add("73315a7a49bd80c8f3f7a889ea0e28c1", new GiftDTO
             {
                 id1 = "9587",
                 id2 = "festivepotato_10",
@@ -908,7 +908,7 @@ namespace GiftData
             });
             // id1 6249 is one above 6248, the 20-coin DJ Set, and two above 6247, the 1-coin
             // Heart. Three adjacent ids span three tiers.
-            giftsTtt.data.Add("525448d0cf477a08e5fc0be9b6fc524f", new GiftDTO
+            gifts.data.Add("525448d0cf477a08e5fc0be9b6fc524f", new GiftDTO
             {
                 id1 = "6249",
                 id2 = "rugbyball_10",
@@ -916,7 +916,7 @@ namespace GiftData
                 name = "Rugby Ball",
                 coins = 10
             });
-            giftsTtt.data.Add("d4dcc22287ed4324c68f6d795b517d8d", new GiftDTO
+            gifts.data.Add("d4dcc22287ed4324c68f6d795b517d8d", new GiftDTO
             {
                 id1 = "8740",
                 id2 = "crocodile_10",
@@ -924,7 +924,7 @@ namespace GiftData
                 name = "Crocodile",
                 coins = 10
             });
-            giftsTtt.data.Add("a79d3ed8b842471d8f527da0d8f2aad2", new GiftDTO
+            gifts.data.Add("a79d3ed8b842471d8f527da0d8f2aad2", new GiftDTO
             {
                 id1 = "6503",
                 id2 = "chocopie_10",
@@ -934,7 +934,7 @@ namespace GiftData
             });
             // id2 'icelolly_10' differs from 'icetea_1' and 'icecream_5' only after the common
             // 'ice' start. A prefix match on 'ice' would find several gifts across tiers.
-            giftsTtt.data.Add("eec87b4210a6ca6e137b2dc2e4ad6269", new GiftDTO
+            gifts.data.Add("eec87b4210a6ca6e137b2dc2e4ad6269", new GiftDTO
             {
                 id1 = "6545",
                 id2 = "icelolly_10",
@@ -942,7 +942,7 @@ namespace GiftData
                 name = "Ice Lolly",
                 coins = 10
             });
-            giftsTtt.data.Add("c9f8078336ed7648027278f583aeb6f6", new GiftDTO
+            gifts.data.Add("c9f8078336ed7648027278f583aeb6f6", new GiftDTO
             {
                 id1 = "7734",
                 id2 = "luckyrabbit_10",
@@ -950,7 +950,7 @@ namespace GiftData
                 name = "Lucky Rabbit",
                 coins = 10
             });
-            giftsTtt.data.Add("d559c38e4c0a532f5a0c00922d955b2c", new GiftDTO
+            gifts.data.Add("d559c38e4c0a532f5a0c00922d955b2c", new GiftDTO
             {
                 id1 = "9628",
                 id2 = "strawberrytanghulu_10",
@@ -960,7 +960,7 @@ namespace GiftData
             });
             // id1 6458 is lower than the 9628 just before it. The 10-coin tier has no id1 order
             // either.
-            giftsTtt.data.Add("2234861da9cc523191d49c86c22b53ce", new GiftDTO
+            gifts.data.Add("2234861da9cc523191d49c86c22b53ce", new GiftDTO
             {
                 id1 = "6458",
                 id2 = "matetea_10",
@@ -968,7 +968,7 @@ namespace GiftData
                 name = "Mate tea",
                 coins = 10
             });
-            giftsTtt.data.Add("10eb489cdcda9a7085bb85b2663aa9d2", new GiftDTO
+            gifts.data.Add("10eb489cdcda9a7085bb85b2663aa9d2", new GiftDTO
             {
                 id1 = "7403",
                 id2 = "tuckertheturkey_10",
@@ -976,7 +976,7 @@ namespace GiftData
                 name = "Tucker the Turkey",
                 coins = 10
             });
-            giftsTtt.data.Add("51944a5f2e4251e4b505533cb4f6255e", new GiftDTO
+            gifts.data.Add("51944a5f2e4251e4b505533cb4f6255e", new GiftDTO
             {
                 id1 = "8692",
                 id2 = "hibear_10",
@@ -986,7 +986,7 @@ namespace GiftData
             });
             // A three-letter name gives the stem 'pho'. id2 stays unique here through the '_10'
             // suffix.
-            giftsTtt.data.Add("913bcb16c0a6573eeef81b347921f495", new GiftDTO
+            gifts.data.Add("913bcb16c0a6573eeef81b347921f495", new GiftDTO
             {
                 id1 = "6357",
                 id2 = "pho_10",
@@ -994,7 +994,7 @@ namespace GiftData
                 name = "Pho",
                 coins = 10
             });
-            giftsTtt.data.Add("5e3231ba20c361e22bf8bef7c37bf277", new GiftDTO
+            gifts.data.Add("5e3231ba20c361e22bf8bef7c37bf277", new GiftDTO
             {
                 id1 = "8825",
                 id2 = "luckypig_10",
@@ -1004,7 +1004,7 @@ namespace GiftData
             });
             // The 15-coin tier has three gifts: Festive Tiny Diny, Golden Trumpet and Nemo. id1
             // 9615 sits next to 9617, the 199-coin 'Festive Bear'.
-            giftsTtt.data.Add("3e94233040ca838448fa61cb5979bc95", new GiftDTO
+            gifts.data.Add("3e94233040ca838448fa61cb5979bc95", new GiftDTO
             {
                 id1 = "9615",
                 id2 = "festivetinydiny_15",
@@ -1012,7 +1012,7 @@ namespace GiftData
                 name = "Festive Tiny Diny",
                 coins = 15
             });
-            giftsTtt.data.Add("07d27464527306b502fd2268f53aa272", new GiftDTO
+            gifts.data.Add("07d27464527306b502fd2268f53aa272", new GiftDTO
             {
                 id1 = "8767",
                 id2 = "goldentrumpet_15",
@@ -1020,7 +1020,7 @@ namespace GiftData
                 name = "Golden Trumpet",
                 coins = 15
             });
-            giftsTtt.data.Add("45fe0e2fd38844c80fccd9749fbf3602", new GiftDTO
+            gifts.data.Add("45fe0e2fd38844c80fccd9749fbf3602", new GiftDTO
             {
                 id1 = "9704",
                 id2 = "nemo_15",
@@ -1030,7 +1030,7 @@ namespace GiftData
             });
             // The 20-coin tier starts here with four gifts. Four of the 5-coin Finger Heart cost
             // the same 4 × 5 = 20 coins.
-            giftsTtt.data.Add("4b57f162a409b15b3d6575ef737b8f00", new GiftDTO
+            gifts.data.Add("4b57f162a409b15b3d6575ef737b8f00", new GiftDTO
             {
                 id1 = "5658",
                 id2 = "perfume_20",
@@ -1040,7 +1040,7 @@ namespace GiftData
             });
             // id1 6248 sits between 6247 (1-coin Heart) and 6249 (10-coin Rugby Ball). Three
             // adjacent ids cover prices 1, 20 and 10.
-            giftsTtt.data.Add("03e73f238a3128af0e62ddff9aba060a", new GiftDTO
+            gifts.data.Add("03e73f238a3128af0e62ddff9aba060a", new GiftDTO
             {
                 id1 = "6248",
                 id2 = "djset_20",
@@ -1048,7 +1048,7 @@ namespace GiftData
                 name = "DJ Set",
                 coins = 20
             });
-            giftsTtt.data.Add("4482dd1e9d5b5031e7eedf67e2ef786b", new GiftDTO
+            gifts.data.Add("4482dd1e9d5b5031e7eedf67e2ef786b", new GiftDTO
             {
                 id1 = "5720",
                 id2 = "cake_20",
@@ -1056,7 +1056,7 @@ namespace GiftData
                 name = "Cake",
                 coins = 20
             });
-            giftsTtt.data.Add("fab3d186d1b83e84c266627a29e8e1da", new GiftDTO
+            gifts.data.Add("fab3d186d1b83e84c266627a29e8e1da", new GiftDTO
             {
                 id1 = "8552",
                 id2 = "babyfox_20",
@@ -1065,7 +1065,7 @@ namespace GiftData
                 coins = 20
             });
             // Two gifts cost 25 coins. 'Plus one' yields the stem 'plusone', with the space gone.
-            giftsTtt.data.Add("a3334973646326cf1a65a37c0c12be28", new GiftDTO
+            gifts.data.Add("a3334973646326cf1a65a37c0c12be28", new GiftDTO
             {
                 id1 = "5522",
                 id2 = "plusone_25",
@@ -1073,7 +1073,7 @@ namespace GiftData
                 name = "Plus one",
                 coins = 25
             });
-            giftsTtt.data.Add("a6ca34da54c86e3b96033388748bed58", new GiftDTO
+            gifts.data.Add("a6ca34da54c86e3b96033388748bed58", new GiftDTO
             {
                 id1 = "5953",
                 id2 = "nevalyashkadoll_25",
@@ -1083,7 +1083,7 @@ namespace GiftData
             });
             // The 30-coin tier starts here and runs through Black Cat. Six Finger Hearts, 6 × 5 =
             // 30, equal one gift from this tier.
-            giftsTtt.data.Add("d07699276f89ea17a7dc2773a7c38cb5", new GiftDTO
+            gifts.data.Add("d07699276f89ea17a7dc2773a7c38cb5", new GiftDTO
             {
                 id1 = "5879",
                 id2 = "doughnut_30",
@@ -1091,7 +1091,7 @@ namespace GiftData
                 name = "Doughnut",
                 coins = 30
             });
-            giftsTtt.data.Add("2daa068c366c1a5d239ec9bfa6fcf207", new GiftDTO
+            gifts.data.Add("2daa068c366c1a5d239ec9bfa6fcf207", new GiftDTO
             {
                 id1 = "5780",
                 id2 = "bouquetflower_30",
@@ -1099,7 +1099,7 @@ namespace GiftData
                 name = "Bouquet Flower",
                 coins = 30
             });
-            giftsTtt.data.Add("c0d8cc842027894ee79fe8ba025ed972", new GiftDTO
+            gifts.data.Add("c0d8cc842027894ee79fe8ba025ed972", new GiftDTO
             {
                 id1 = "5901",
                 id2 = "bubbletea_30",
@@ -1107,7 +1107,7 @@ namespace GiftData
                 name = "Bubble Tea",
                 coins = 30
             });
-            giftsTtt.data.Add("1b51ae0d1dec33828e2a52138a0be47b", new GiftDTO
+            gifts.data.Add("1b51ae0d1dec33828e2a52138a0be47b", new GiftDTO
             {
                 id1 = "6655",
                 id2 = "summeriris_30",
@@ -1115,7 +1115,7 @@ namespace GiftData
                 name = "Summer Iris",
                 coins = 30
             });
-            giftsTtt.data.Add("895e041e1e599431e1cdf0a841ed7714", new GiftDTO
+            gifts.data.Add("895e041e1e599431e1cdf0a841ed7714", new GiftDTO
             {
                 id1 = "7523",
                 id2 = "hotchoco_30",
@@ -1123,7 +1123,7 @@ namespace GiftData
                 name = "Hot Choco",
                 coins = 30
             });
-            giftsTtt.data.Add("30af29265cbd72496d254123624156b0", new GiftDTO
+            gifts.data.Add("30af29265cbd72496d254123624156b0", new GiftDTO
             {
                 id1 = "9267",
                 id2 = "island_30",
@@ -1133,7 +1133,7 @@ namespace GiftData
             });
             // Third 'Coffee', 30 coins under id1 5961. One each of the three Coffee entries totals
             // 1 + 10 + 30 = 41 coins.
-            giftsTtt.data.Add("9aba80141db9635558182d43d407ee01", new GiftDTO
+            gifts.data.Add("9aba80141db9635558182d43d407ee01", new GiftDTO
             {
                 id1 = "5961",
                 id2 = "coffee_30",
@@ -1144,7 +1144,7 @@ namespace GiftData
             // 'Black Cat' costs 30, while the 222-coin gift is named just 'Cat'. Their id2 stems
             // 'blackcat' and 'cat' mean that a suffix-free match on 'cat' would not find the black
             // one, but a substring match would.
-            giftsTtt.data.Add("9f96ba41190123899667e7c82d2a5986", new GiftDTO
+            gifts.data.Add("9f96ba41190123899667e7c82d2a5986", new GiftDTO
             {
                 id1 = "7084",
                 id2 = "blackcat_30",
@@ -1154,7 +1154,7 @@ namespace GiftData
             });
             // The only 45-coin gift. Its id2 'bouncingbeachvolleyball_45' is one of the longest in
             // the list, joining three words.
-            giftsTtt.data.Add("ab9dcf7442b29848a142a076ecbe6be8", new GiftDTO
+            gifts.data.Add("ab9dcf7442b29848a142a076ecbe6be8", new GiftDTO
             {
                 id1 = "5830",
                 id2 = "bouncingbeachvolleyball_45",
@@ -1164,7 +1164,7 @@ namespace GiftData
             });
             // Second 'I love you', 49 coins, against 10 coins for the first. The suffixes '_10'
             // and '_49' are what keep id2 unique.
-            giftsTtt.data.Add("7091fc79f4beba7892851d6db0d344ff", new GiftDTO
+            gifts.data.Add("7091fc79f4beba7892851d6db0d344ff", new GiftDTO
             {
                 id1 = "8259",
                 id2 = "iloveyou_49",
@@ -1174,7 +1174,7 @@ namespace GiftData
             });
             // The only 88-coin gift, id1 9304. It sits next to 9303, the 999-coin 'Rabbit and
             // Mochi'.
-            giftsTtt.data.Add("a98e252f056b427ab406ac06cd584e83", new GiftDTO
+            gifts.data.Add("a98e252f056b427ab406ac06cd584e83", new GiftDTO
             {
                 id1 = "9304",
                 id2 = "bootheghost_88",
@@ -1185,7 +1185,7 @@ namespace GiftData
             // The 99-coin tier, one coin below the 100 tier, begins here and runs through 'LIVE On
             // Air'. A hundred 1-coin Roses, 100 × 1 = 100, cost one coin more than any gift in
             // this tier.
-            giftsTtt.data.Add("0d2a44cedd2cde3d822f6f9391a737b6", new GiftDTO
+            gifts.data.Add("0d2a44cedd2cde3d822f6f9391a737b6", new GiftDTO
             {
                 id1 = "5659",
                 id2 = "papercrane_99",
@@ -1193,7 +1193,7 @@ namespace GiftData
                 name = "Paper Crane",
                 coins = 99
             });
-            giftsTtt.data.Add("d85473cb4b2a8e89f8768625cccf979c", new GiftDTO
+            gifts.data.Add("d85473cb4b2a8e89f8768625cccf979c", new GiftDTO
             {
                 id1 = "6097",
                 id2 = "littlecrown_99",
@@ -1201,7 +1201,7 @@ namespace GiftData
                 name = "Little Crown",
                 coins = 99
             });
-            giftsTtt.data.Add("6e6d15e8e59fa7548654dd02904b7e7a", new GiftDTO
+            gifts.data.Add("6e6d15e8e59fa7548654dd02904b7e7a", new GiftDTO
             {
                 id1 = "6104",
                 id2 = "cap_99",
@@ -1209,7 +1209,7 @@ namespace GiftData
                 name = "Cap",
                 coins = 99
             });
-            giftsTtt.data.Add("bcbd257dd42346365f42268045b985d9", new GiftDTO
+            gifts.data.Add("bcbd257dd42346365f42268045b985d9", new GiftDTO
             {
                 id1 = "6427",
                 id2 = "hatandmustache_99",
@@ -1219,7 +1219,7 @@ namespace GiftData
             });
             // The hyphen in 'Like-Pop' is dropped in id2, giving 'likepop_99'. Hyphens, like
             // spaces and apostrophes, never appear in an id2 stem.
-            giftsTtt.data.Add("09f52e8457590aaf2e7915041f2ae06d", new GiftDTO
+            gifts.data.Add("09f52e8457590aaf2e7915041f2ae06d", new GiftDTO
             {
                 id1 = "8130",
                 id2 = "likepop_99",
@@ -1229,7 +1229,7 @@ namespace GiftData
             });
             // Second 'Star', 99 coins under id1 6432, against 1 coin for the first. Ninety-nine of
             // the cheap one equal one of these in coins.
-            giftsTtt.data.Add("f4e1cb11980f9b85ceed89a4c3177b93", new GiftDTO
+            gifts.data.Add("f4e1cb11980f9b85ceed89a4c3177b93", new GiftDTO
             {
                 id1 = "6432",
                 id2 = "star_99",
@@ -1237,7 +1237,7 @@ namespace GiftData
                 name = "Star",
                 coins = 99
             });
-            giftsTtt.data.Add("35b6e8be7b81dda4c4258b5c61ac4067", new GiftDTO
+            gifts.data.Add("35b6e8be7b81dda4c4258b5c61ac4067", new GiftDTO
             {
                 id1 = "6723",
                 id2 = "guitar_99",
@@ -1247,7 +1247,7 @@ namespace GiftData
             });
             // 'Honorable Person' joins into 'honorableperson'. Names here keep the spelling they
             // were entered with; id2 copies it letter for letter in lowercase.
-            giftsTtt.data.Add("744c3d097931fc43db4d62b18b1b12cd", new GiftDTO
+            gifts.data.Add("744c3d097931fc43db4d62b18b1b12cd", new GiftDTO
             {
                 id1 = "6525",
                 id2 = "honorableperson_99",
@@ -1255,7 +1255,7 @@ namespace GiftData
                 name = "Honorable Person",
                 coins = 99
             });
-            giftsTtt.data.Add("cbc1e9548b885ef31e71c42a73f95683", new GiftDTO
+            gifts.data.Add("cbc1e9548b885ef31e71c42a73f95683", new GiftDTO
             {
                 id1 = "6661",
                 id2 = "kissyourheart_99",
@@ -1265,7 +1265,7 @@ namespace GiftData
             });
             // id1 9096 is next to 9097, the 1-coin 'Birthday Cake', and 9095, the 6999-coin
             // 'Birthday Party'. Adjacent ids span three price tiers.
-            giftsTtt.data.Add("5966656d79b149ade888f7234178ddb9", new GiftDTO
+            gifts.data.Add("5966656d79b149ade888f7234178ddb9", new GiftDTO
             {
                 id1 = "9096",
                 id2 = "birthdaycrown_99",
@@ -1273,7 +1273,7 @@ namespace GiftData
                 name = "Birthday Crown",
                 coins = 99
             });
-            giftsTtt.data.Add("2bdea028bf5bc3ca4a1594038ef74f61", new GiftDTO
+            gifts.data.Add("2bdea028bf5bc3ca4a1594038ef74f61", new GiftDTO
             {
                 id1 = "7846",
                 id2 = "grumpyglasses_99",
@@ -1281,7 +1281,7 @@ namespace GiftData
                 name = "Grumpy Glasses",
                 coins = 99
             });
-            giftsTtt.data.Add("6944452b168e61abd320c611dab32401", new GiftDTO
+            gifts.data.Add("6944452b168e61abd320c611dab32401", new GiftDTO
             {
                 id1 = "8155",
                 id2 = "myfavourite_99",
@@ -1289,7 +1289,7 @@ namespace GiftData
                 name = "My favourite",
                 coins = 99
             });
-            giftsTtt.data.Add("0478843ebb12213c639f2ee98652f6b7", new GiftDTO
+            gifts.data.Add("0478843ebb12213c639f2ee98652f6b7", new GiftDTO
             {
                 id1 = "7288",
                 id2 = "snowman_99",
@@ -1299,7 +1299,7 @@ namespace GiftData
             });
             // U+2019 again; the stem 'cupidsbow' leaves it out. The 2888-coin 'Cupid' has stem
             // 'cupid', which is a prefix of this one.
-            giftsTtt.data.Add("a0f94cf9b4b17a53e9990fd8572527a6", new GiftDTO
+            gifts.data.Add("a0f94cf9b4b17a53e9990fd8572527a6", new GiftDTO
             {
                 id1 = "7825",
                 id2 = "cupidsbow_99",
@@ -1307,7 +1307,7 @@ namespace GiftData
                 name = "Cupid’s Bow",
                 coins = 99
             });
-            giftsTtt.data.Add("e4ac4077fca75f536274f6f6e8cb6089", new GiftDTO
+            gifts.data.Add("e4ac4077fca75f536274f6f6e8cb6089", new GiftDTO
             {
                 id1 = "6905",
                 id2 = "liveonair_99",
@@ -1317,7 +1317,7 @@ namespace GiftData
             });
             // The 100-coin tier starts here and runs through 'Bouquet'. Ten 10-coin gifts, 10 × 10
             // = 100, match one of these.
-            giftsTtt.data.Add("ca4a765b9f41df5ff98507d42b38e5ab", new GiftDTO
+            gifts.data.Add("ca4a765b9f41df5ff98507d42b38e5ab", new GiftDTO
             {
                 id1 = "5566",
                 id2 = "mishkabear_100",
@@ -1325,7 +1325,7 @@ namespace GiftData
                 name = "Mishka Bear",
                 coins = 100
             });
-            giftsTtt.data.Add("4650df3cdef92553f386d486efd6436f", new GiftDTO
+            gifts.data.Add("4650df3cdef92553f386d486efd6436f", new GiftDTO
             {
                 id1 = "5585",
                 id2 = "confetti_100",
@@ -1336,7 +1336,7 @@ namespace GiftData
             // 'Hand Hearts' here and 'Hand Heart' two entries on both cost 100. Their id2 values
             // 'handhearts_100' and 'handheart_100' differ by one letter, so exact comparison is
             // needed to tell them apart.
-            giftsTtt.data.Add("4774e5484bc61549e83c42c240564ef3", new GiftDTO
+            gifts.data.Add("4774e5484bc61549e83c42c240564ef3", new GiftDTO
             {
                 id1 = "5660",
                 id2 = "handhearts_100",
@@ -1344,7 +1344,7 @@ namespace GiftData
                 name = "Hand Hearts",
                 coins = 100
             });
-            giftsTtt.data.Add("d3bd6d814ae753b0e186fd6b5d9bea07", new GiftDTO
+            gifts.data.Add("d3bd6d814ae753b0e186fd6b5d9bea07", new GiftDTO
             {
                 id1 = "7121",
                 id2 = "marvelousconfetti_100",
@@ -1352,7 +1352,7 @@ namespace GiftData
                 name = "Marvelous Confetti",
                 coins = 100
             });
-            giftsTtt.data.Add("5c9f25f762e3cd35235ebee302e2a4c6", new GiftDTO
+            gifts.data.Add("5c9f25f762e3cd35235ebee302e2a4c6", new GiftDTO
             {
                 id1 = "5737",
                 id2 = "flowers_100",
@@ -1362,7 +1362,7 @@ namespace GiftData
             });
             // The singular 'Hand Heart', id1 6968, against 5660 for 'Hand Hearts'. Same price,
             // different records.
-            giftsTtt.data.Add("fdfea3f9b581fa34389954fa6260458a", new GiftDTO
+            gifts.data.Add("fdfea3f9b581fa34389954fa6260458a", new GiftDTO
             {
                 id1 = "6968",
                 id2 = "handheart_100",
@@ -1370,7 +1370,7 @@ namespace GiftData
                 name = "Hand Heart",
                 coins = 100
             });
-            giftsTtt.data.Add("13390f9d498fcfd52140d70d2279b3a9", new GiftDTO
+            gifts.data.Add("13390f9d498fcfd52140d70d2279b3a9", new GiftDTO
             {
                 id1 = "6487",
                 id2 = "chickenandcola_100",
@@ -1378,7 +1378,7 @@ namespace GiftData
                 name = "Chicken and Cola",
                 coins = 100
             });
-            giftsTtt.data.Add("10c24547f97473c73749ea58cb40fc36", new GiftDTO
+            gifts.data.Add("10c24547f97473c73749ea58cb40fc36", new GiftDTO
             {
                 id1 = "8834",
                 id2 = "heartbite_100",
@@ -1388,7 +1388,7 @@ namespace GiftData
             });
             // The exclamation mark in 'KO!' is dropped, giving the two-letter stem 'ko'.
             // Punctuation at the end of a name is treated like any other.
-            giftsTtt.data.Add("abd29f30b3ad7be99dfbbcde058f96bc", new GiftDTO
+            gifts.data.Add("abd29f30b3ad7be99dfbbcde058f96bc", new GiftDTO
             {
                 id1 = "6539",
                 id2 = "ko_100",
@@ -1396,7 +1396,7 @@ namespace GiftData
                 name = "KO!",
                 coins = 100
             });
-            giftsTtt.data.Add("38363e600e6f83b99ce2b0e7c9382d1e", new GiftDTO
+            gifts.data.Add("38363e600e6f83b99ce2b0e7c9382d1e", new GiftDTO
             {
                 id1 = "5524",
                 id2 = "tsar_100",
@@ -1406,7 +1406,7 @@ namespace GiftData
             });
             // id1 5927 is close to 5929, the 300-coin 'Celebration Rice'. ids two apart are again
             // unrelated in price.
-            giftsTtt.data.Add("5fadf4955def1fd1044bd8e4db0bdc0b", new GiftDTO
+            gifts.data.Add("5fadf4955def1fd1044bd8e4db0bdc0b", new GiftDTO
             {
                 id1 = "5927",
                 id2 = "balalaika_100",
@@ -1414,7 +1414,7 @@ namespace GiftData
                 name = "Balalaika",
                 coins = 100
             });
-            giftsTtt.data.Add("018da6ca41c8f662bee04fa4f1b48172", new GiftDTO
+            gifts.data.Add("018da6ca41c8f662bee04fa4f1b48172", new GiftDTO
             {
                 id1 = "8982",
                 id2 = "ministar_100",
@@ -1424,7 +1424,7 @@ namespace GiftData
             });
             // 'Bouquet' and the 30-coin 'Bouquet Flower' share a stem prefix; 'bouquet_100' and
             // 'bouquetflower_30' only part after 'bouquet'.
-            giftsTtt.data.Add("c58a69aaddda922c23c248fc0c177e27", new GiftDTO
+            gifts.data.Add("c58a69aaddda922c23c248fc0c177e27", new GiftDTO
             {
                 id1 = "6766",
                 id2 = "bouquet_100",
@@ -1433,7 +1433,7 @@ namespace GiftData
                 coins = 100
             });
             // Two gifts cost 150, Kiss and Umbrella. Together they come to 300 coins.
-            giftsTtt.data.Add("3356f84a8cf71a08233d91bb9f475c64", new GiftDTO
+            gifts.data.Add("3356f84a8cf71a08233d91bb9f475c64", new GiftDTO
             {
                 id1 = "5577",
                 id2 = "kiss_150",
@@ -1441,7 +1441,7 @@ namespace GiftData
                 name = "Kiss",
                 coins = 150
             });
-            giftsTtt.data.Add("4c134687e0913590bdc77981e4d041c8", new GiftDTO
+            gifts.data.Add("4c134687e0913590bdc77981e4d041c8", new GiftDTO
             {
                 id1 = "6004",
                 id2 = "umbrella_150",
@@ -1451,7 +1451,7 @@ namespace GiftData
             });
             // The 199-coin tier, one of the largest, starts here and runs through 'Conical Hat'.
             // Two of these cost 2 × 199 = 398 coins, the same as one 398-coin 'I love music'.
-            giftsTtt.data.Add("f5268b392930ac939a3ca789f20c0ec9", new GiftDTO
+            gifts.data.Add("f5268b392930ac939a3ca789f20c0ec9", new GiftDTO
             {
                 id1 = "5509",
                 id2 = "sunglasses_199",
@@ -1459,7 +1459,7 @@ namespace GiftData
                 name = "Sunglasses",
                 coins = 199
             });
-            giftsTtt.data.Add("ad9e6b7a7ccc5ca88c590d1073e35b5e", new GiftDTO
+            gifts.data.Add("ad9e6b7a7ccc5ca88c590d1073e35b5e", new GiftDTO
             {
                 id1 = "5586",
                 id2 = "hearts_199",
@@ -1467,7 +1467,7 @@ namespace GiftData
                 name = "Hearts",
                 coins = 199
             });
-            giftsTtt.data.Add("7aad0c62b58bc48944fdc216331237a9", new GiftDTO
+            gifts.data.Add("7aad0c62b58bc48944fdc216331237a9", new GiftDTO
             {
                 id1 = "5880",
                 id2 = "lockandkey_199",
@@ -1475,7 +1475,7 @@ namespace GiftData
                 name = "Lock and Key",
                 coins = 199
             });
-            giftsTtt.data.Add("aae16cf551a33e59e74d98c9654d985e", new GiftDTO
+            gifts.data.Add("aae16cf551a33e59e74d98c9654d985e", new GiftDTO
             {
                 id1 = "6437",
                 id2 = "garlandheadpiece_199",
@@ -1485,7 +1485,7 @@ namespace GiftData
             });
             // 'Love You' costs 199, against 1 coin for 'Love you'. The names differ only by the
             // case of the Y, so only a case-sensitive comparison on name tells them apart.
-            giftsTtt.data.Add("f4698c8a4cabad3ca270d317527e9f29", new GiftDTO
+            gifts.data.Add("f4698c8a4cabad3ca270d317527e9f29", new GiftDTO
             {
                 id1 = "6671",
                 id2 = "loveyou_199",
@@ -1493,7 +1493,7 @@ namespace GiftData
                 name = "Love You",
                 coins = 199
             });
-            giftsTtt.data.Add("2c056f82ea6d2d021304aec6e95b9118", new GiftDTO
+            gifts.data.Add("2c056f82ea6d2d021304aec6e95b9118", new GiftDTO
             {
                 id1 = "6694",
                 id2 = "pinchcheek_199",
@@ -1501,7 +1501,7 @@ namespace GiftData
                 name = "Pinch Cheek",
                 coins = 199
             });
-            giftsTtt.data.Add("5b83984bc58724c06c8632bf29b55179", new GiftDTO
+            gifts.data.Add("5b83984bc58724c06c8632bf29b55179", new GiftDTO
             {
                 id1 = "6713",
                 id2 = "cheerforyou_199",
@@ -1512,7 +1512,7 @@ namespace GiftData
             // 'The Crown' here, 'Crown' a few entries on (both 199), 'Little Crown' and 'Birthday
             // Crown' at 99, and a 299-coin crown gift. All have different names and stems, so a
             // substring match on 'crown' would return five prices across three tiers.
-            giftsTtt.data.Add("0d1f7aabd4631b8fddfd0b4fc7507a3e", new GiftDTO
+            gifts.data.Add("0d1f7aabd4631b8fddfd0b4fc7507a3e", new GiftDTO
             {
                 id1 = "8207",
                 id2 = "thecrown_199",
@@ -1520,7 +1520,7 @@ namespace GiftData
                 name = "The Crown",
                 coins = 199
             });
-            giftsTtt.data.Add("b3bab2fe854aab01eeb3fbea4b800a60", new GiftDTO
+            gifts.data.Add("b3bab2fe854aab01eeb3fbea4b800a60", new GiftDTO
             {
                 id1 = "9517",
                 id2 = "birthdayglasses_199",
@@ -1528,7 +1528,7 @@ namespace GiftData
                 name = "Birthday Glasses",
                 coins = 199
             });
-            giftsTtt.data.Add("dc16c04dea61c0b2218add88f4cc105a", new GiftDTO
+            gifts.data.Add("dc16c04dea61c0b2218add88f4cc105a", new GiftDTO
             {
                 id1 = "5937",
                 id2 = "hanginglights_199",
@@ -1538,7 +1538,7 @@ namespace GiftData
             });
             // id1 9720 is one above 9719, the 9-coin 'Snowboard'. Neighbouring ids are again in
             // different tiers.
-            giftsTtt.data.Add("00c3db0420699e0ea459b6c8b8bd79d3", new GiftDTO
+            gifts.data.Add("00c3db0420699e0ea459b6c8b8bd79d3", new GiftDTO
             {
                 id1 = "9720",
                 id2 = "skigoggles_199",
@@ -1546,7 +1546,7 @@ namespace GiftData
                 name = "Ski Goggles",
                 coins = 199
             });
-            giftsTtt.data.Add("c9b7375d9ef60ea21979708efb575d25", new GiftDTO
+            gifts.data.Add("c9b7375d9ef60ea21979708efb575d25", new GiftDTO
             {
                 id1 = "5794",
                 id2 = "coconut_199",
@@ -1554,7 +1554,7 @@ namespace GiftData
                 name = "Coconut",
                 coins = 199
             });
-            giftsTtt.data.Add("81965f1564f06b76cfd9eb8f693a5158", new GiftDTO
+            gifts.data.Add("81965f1564f06b76cfd9eb8f693a5158", new GiftDTO
             {
                 id1 = "6194",
                 id2 = "tophost_199",
@@ -1562,7 +1562,7 @@ namespace GiftData
                 name = "Top Host",
                 coins = 199
             });
-            giftsTtt.data.Add("514ad5c394355ebac9b7e21807518d71", new GiftDTO
+            gifts.data.Add("514ad5c394355ebac9b7e21807518d71", new GiftDTO
             {
                 id1 = "6242",
                 id2 = "mariachihat_199",
@@ -1572,7 +1572,7 @@ namespace GiftData
             });
             // id1 6486 is one below 6487, the 100-coin 'Chicken and Cola'. Close ids say nothing
             // about price.
-            giftsTtt.data.Add("7a4d5fc2da3f9e56449fe48cedf922d9", new GiftDTO
+            gifts.data.Add("7a4d5fc2da3f9e56449fe48cedf922d9", new GiftDTO
             {
                 id1 = "6486",
                 id2 = "cheemsdog_199",
@@ -1580,7 +1580,7 @@ namespace GiftData
                 name = "Cheems Dog",
                 coins = 199
             });
-            giftsTtt.data.Add("d38f13307f12ca95816dd2f01a03dc3e", new GiftDTO
+            gifts.data.Add("d38f13307f12ca95816dd2f01a03dc3e", new GiftDTO
             {
                 id1 = "6508",
                 id2 = "kite_199",
@@ -1588,7 +1588,7 @@ namespace GiftData
                 name = "Kite",
                 coins = 199
             });
-            giftsTtt.data.Add("e83127d95005dc01f75ff4a480ef530f", new GiftDTO
+            gifts.data.Add("e83127d95005dc01f75ff4a480ef530f", new GiftDTO
             {
                 id1 = "6744",
                 id2 = "fruitshat_199",
@@ -1596,7 +1596,7 @@ namespace GiftData
                 name = "Fruits Hat",
                 coins = 199
             });
-            giftsTtt.data.Add("70b96a2c473822f51884d121293967ec", new GiftDTO
+            gifts.data.Add("70b96a2c473822f51884d121293967ec", new GiftDTO
             {
                 id1 = "7204",
                 id2 = "pantherpaws_199",
@@ -1604,7 +1604,7 @@ namespace GiftData
                 name = "Panther Paws",
                 coins = 199
             });
-            giftsTtt.data.Add("6eec35630d5cb056f696be31d6de3ff3", new GiftDTO
+            gifts.data.Add("6eec35630d5cb056f696be31d6de3ff3", new GiftDTO
             {
                 id1 = "8004",
                 id2 = "gamercat_199",
@@ -1612,7 +1612,7 @@ namespace GiftData
                 name = "Gamer Cat",
                 coins = 199
             });
-            giftsTtt.data.Add("8bccb5fb13c20899946c42e90d3b0574", new GiftDTO
+            gifts.data.Add("8bccb5fb13c20899946c42e90d3b0574", new GiftDTO
             {
                 id1 = "7458",
                 id2 = "woolyhat_199",
@@ -1620,7 +1620,7 @@ namespace GiftData
                 name = "Wooly Hat",
                 coins = 199
             });
-            giftsTtt.data.Add("bdd97806e7f4d0ddb2e63f5563e85fb3", new GiftDTO
+            gifts.data.Add("bdd97806e7f4d0ddb2e63f5563e85fb3", new GiftDTO
             {
                 id1 = "7475",
                 id2 = "mistletoe_199",
@@ -1631,7 +1631,7 @@ namespace GiftData
             // First of two 'Shiba Inu' entries, 199 coins under id1 7839. The other costs 222
             // under id1 5482, and 'shibainu_199' against 'shibainu_222' is the only id2
             // difference.
-            giftsTtt.data.Add("9c0c4876a9bcca50898b0885d95f2a13", new GiftDTO
+            gifts.data.Add("9c0c4876a9bcca50898b0885d95f2a13", new GiftDTO
             {
                 id1 = "7839",
                 id2 = "shibainu_199",
@@ -1639,7 +1639,7 @@ namespace GiftData
                 name = "Shiba Inu",
                 coins = 199
             });
-            giftsTtt.data.Add("40d168912cbb47339a88b616e368ddbd", new GiftDTO
+            gifts.data.Add("40d168912cbb47339a88b616e368ddbd", new GiftDTO
             {
                 id1 = "7927",
                 id2 = "puppylove_199",
@@ -1647,7 +1647,7 @@ namespace GiftData
                 name = "Puppy Love",
                 coins = 199
             });
-            giftsTtt.data.Add("e2b54c93857bfe434b0c64c62ebf814f", new GiftDTO
+            gifts.data.Add("e2b54c93857bfe434b0c64c62ebf814f", new GiftDTO
             {
                 id1 = "8600",
                 id2 = "sendingpositivity_199",
@@ -1655,7 +1655,7 @@ namespace GiftData
                 name = "Sending positivity",
                 coins = 199
             });
-            giftsTtt.data.Add("f49d970d7d86e055259cbccc0c00c0b9", new GiftDTO
+            gifts.data.Add("f49d970d7d86e055259cbccc0c00c0b9", new GiftDTO
             {
                 id1 = "9152",
                 id2 = "spinwithme_199",
@@ -1665,7 +1665,7 @@ namespace GiftData
             });
             // id1 9617 is close to 9615 (15-coin 'Festive Tiny Diny') and 9625 (a 299-coin gift).
             // Closeness in id1 doesn't match closeness in price.
-            giftsTtt.data.Add("64e16058fd671f997c0edaee8fb406cc", new GiftDTO
+            gifts.data.Add("64e16058fd671f997c0edaee8fb406cc", new GiftDTO
             {
                 id1 = "9617",
                 id2 = "festivebear_199",
@@ -1673,7 +1673,7 @@ namespace GiftData
                 name = "Festive Bear ",
                 coins = 199
             });
-            giftsTtt.data.Add("906170e51a106fbb71603734edf0cc6a", new GiftDTO
+            gifts.data.Add("906170e51a106fbb71603734edf0cc6a", new GiftDTO
             {
                 id1 = "9658",
                 id2 = "northpole_199",
@@ -1681,7 +1681,7 @@ namespace GiftData
                 name = "North Pole",
                 coins = 199
             });
-            giftsTtt.data.Add("42ab8175f321ccbbee75f87f47494280", new GiftDTO
+            gifts.data.Add("42ab8175f321ccbbee75f87f47494280", new GiftDTO
             {
                 id1 = "7541",
                 id2 = "monsieur_199",
@@ -1689,7 +1689,7 @@ namespace GiftData
                 name = "Monsieur",
                 coins = 199
             });
-            giftsTtt.data.Add("a8d7416dde6c2300f3f15da7a58e9f12", new GiftDTO
+            gifts.data.Add("a8d7416dde6c2300f3f15da7a58e9f12", new GiftDTO
             {
                 id1 = "7824",
                 id2 = "thepassionrose_199",
@@ -1697,7 +1697,7 @@ namespace GiftData
                 name = "The Passion Rose",
                 coins = 199
             });
-            giftsTtt.data.Add("42a6d5005343d908c69277327d48cd1f", new GiftDTO
+            gifts.data.Add("42a6d5005343d908c69277327d48cd1f", new GiftDTO
             {
                 id1 = "8036",
                 id2 = "partyhat_199",
@@ -1708,7 +1708,7 @@ namespace GiftData
             // The plain 'Crown', stem 'crown'. It is a prefix of 'crystalheart' in no way but does
             // appear inside 'thecrown', 'littlecrown' and 'birthdaycrown', which matters for any
             // substring search.
-            giftsTtt.data.Add("9f25f7fa33783f5ea52d592df8c66036", new GiftDTO
+            gifts.data.Add("9f25f7fa33783f5ea52d592df8c66036", new GiftDTO
             {
                 id1 = "6448",
                 id2 = "crown_199",
@@ -1716,7 +1716,7 @@ namespace GiftData
                 name = "Crown",
                 coins = 199
             });
-            giftsTtt.data.Add("1dd970f173aa48272cf376a4c090317e", new GiftDTO
+            gifts.data.Add("1dd970f173aa48272cf376a4c090317e", new GiftDTO
             {
                 id1 = "9497",
                 id2 = "blowbubbles_199",
@@ -1724,7 +1724,7 @@ namespace GiftData
                 name = "Blow Bubbles",
                 coins = 199
             });
-            giftsTtt.data.Add("582ae112304beb5ae5a6d9e57fb7f64f", new GiftDTO
+            gifts.data.Add("582ae112304beb5ae5a6d9e57fb7f64f", new GiftDTO
             {
                 id1 = "9724",
                 id2 = "twinklingstar_199",
@@ -1734,7 +1734,7 @@ namespace GiftData
             });
             // id1 8672 is next to 8671, the 4088-coin 'Knight'. Same-theme neighbours in id1 can
             // be thousands of coins apart.
-            giftsTtt.data.Add("f80cb1abb55f2b8f166f5676bd6da2db", new GiftDTO
+            gifts.data.Add("f80cb1abb55f2b8f166f5676bd6da2db", new GiftDTO
             {
                 id1 = "8672",
                 id2 = "knighthelmet_199",
@@ -1742,7 +1742,7 @@ namespace GiftData
                 name = "Knight Helmet",
                 coins = 199
             });
-            giftsTtt.data.Add("178271b1881a804f9b6593b8b082637d", new GiftDTO
+            gifts.data.Add("178271b1881a804f9b6593b8b082637d", new GiftDTO
             {
                 id1 = "8744",
                 id2 = "lemondbuddy_199",
@@ -1750,7 +1750,7 @@ namespace GiftData
                 name = "Lemond Buddy",
                 coins = 199
             });
-            giftsTtt.data.Add("65c40fb066236994f386b1b441000566", new GiftDTO
+            gifts.data.Add("65c40fb066236994f386b1b441000566", new GiftDTO
             {
                 id1 = "8842",
                 id2 = "cowboyhat_199",
@@ -1758,7 +1758,7 @@ namespace GiftData
                 name = "Cowboy Hat",
                 coins = 199
             });
-            giftsTtt.data.Add("1d74e15df5fe9130201cad0a8ec5e341", new GiftDTO
+            gifts.data.Add("1d74e15df5fe9130201cad0a8ec5e341", new GiftDTO
             {
                 id1 = "9306",
                 id2 = "eyeseeyou_199",
@@ -1768,7 +1768,7 @@ namespace GiftData
             });
             // Last 199-coin entry. The next Add raises the price to 200, keeping the ascending
             // order.
-            giftsTtt.data.Add("e65acfde6e0d95191071f7882f17b29d", new GiftDTO
+            gifts.data.Add("e65acfde6e0d95191071f7882f17b29d", new GiftDTO
             {
                 id1 = "8330",
                 id2 = "conicalhat_199",
@@ -1778,7 +1778,7 @@ namespace GiftData
             });
             // The 200-coin tier starts here with five gifts. id1 5598 is followed by 5599 for
             // 'Gold necklace' in the next entry.
-            giftsTtt.data.Add("e8533ae2e825ea6b7785a432a4926e37", new GiftDTO
+            gifts.data.Add("e8533ae2e825ea6b7785a432a4926e37", new GiftDTO
             {
                 id1 = "5598",
                 id2 = "diamondheartnecklace_200",
@@ -1786,7 +1786,7 @@ namespace GiftData
                 name = "Diamond Heart necklace",
                 coins = 200
             });
-            giftsTtt.data.Add("5d02c9c42718732348218e1dc8e96f09", new GiftDTO
+            gifts.data.Add("5d02c9c42718732348218e1dc8e96f09", new GiftDTO
             {
                 id1 = "5599",
                 id2 = "goldnecklace_200",
@@ -1796,7 +1796,7 @@ namespace GiftData
             });
             // Third 'Heart', 200 coins under id1 5738. It is 200 times the 1-coin Heart and 20
             // times the 10-coin Heart.
-            giftsTtt.data.Add("9275d33548ce39020ee0bb03bcde579a", new GiftDTO
+            gifts.data.Add("9275d33548ce39020ee0bb03bcde579a", new GiftDTO
             {
                 id1 = "5738",
                 id2 = "heart_200",
@@ -1804,7 +1804,7 @@ namespace GiftData
                 name = "Heart",
                 coins = 200
             });
-            giftsTtt.data.Add("56d23dbd887c54684dcdf9997cb8eba8", new GiftDTO
+            gifts.data.Add("56d23dbd887c54684dcdf9997cb8eba8", new GiftDTO
             {
                 id1 = "8240",
                 id2 = "tulipbox_200",
@@ -1812,7 +1812,7 @@ namespace GiftData
                 name = "Tulip Box",
                 coins = 200
             });
-            giftsTtt.data.Add("9812b65f120166db6035d112dd48e736", new GiftDTO
+            gifts.data.Add("9812b65f120166db6035d112dd48e736", new GiftDTO
             {
                 id1 = "7778",
                 id2 = "bunnyears_200",
@@ -1822,7 +1822,7 @@ namespace GiftData
             });
             // Second 'Shiba Inu', 222 coins, 23 more than the 199-coin one. The two also have
             // different keys and id1 values (5482 and 7839).
-            giftsTtt.data.Add("08de7d9c85fed502d9563fc72651cbf6", new GiftDTO
+            gifts.data.Add("08de7d9c85fed502d9563fc72651cbf6", new GiftDTO
             {
                 id1 = "5482",
                 id2 = "shibainu_222",
@@ -1833,7 +1833,7 @@ namespace GiftData
             // 'Cat' alone has stem 'cat'. 'blackcat', 'gamercat', 'luckycat', 'cutecat',
             // 'magiccat' and 'thevancat' all end in it, so an id2 suffix match on 'cat_' would
             // find only this entry only when the price is also given.
-            giftsTtt.data.Add("a6dcb4f81bf3d1ae71fb59e186557d21", new GiftDTO
+            gifts.data.Add("a6dcb4f81bf3d1ae71fb59e186557d21", new GiftDTO
             {
                 id1 = "6258",
                 id2 = "cat_222",
@@ -1843,7 +1843,7 @@ namespace GiftData
             });
             // The digits of the name stay in id2, giving '2024joylens_224'. The digits at the
             // front are not the price; only the part after the last underscore is.
-            giftsTtt.data.Add("6bb1b1d1b543d7a502801d6ff1b75cc5", new GiftDTO
+            gifts.data.Add("6bb1b1d1b543d7a502801d6ff1b75cc5", new GiftDTO
             {
                 id1 = "9643",
                 id2 = "2024joylens_224",
@@ -1854,7 +1854,7 @@ namespace GiftData
             // id1 9640 belongs to a run: 9639 is the 1-coin '2024', 9641 and 9644 cost 2024, 9642
             // and 9645 cost 12024, and 9643 is the 224-coin gift just above. Seven adjacent ids
             // spread over four price tiers.
-            giftsTtt.data.Add("9de726db6ffc8ece2188325b47719aa0", new GiftDTO
+            gifts.data.Add("9de726db6ffc8ece2188325b47719aa0", new GiftDTO
             {
                 id1 = "9640",
                 id2 = "2024glasses_224",
@@ -1864,7 +1864,7 @@ namespace GiftData
             });
             // The 299-coin tier starts here and runs through 'Turkey Face'. Three of them cost 3 ×
             // 299 = 897 coins, two less than one 899-coin gift.
-            giftsTtt.data.Add("f8dcd4255a5d79bf64f2ff7b348ef8fd", new GiftDTO
+            gifts.data.Add("f8dcd4255a5d79bf64f2ff7b348ef8fd", new GiftDTO
             {
                 id1 = "5902",
                 id2 = "bridalveil_299",
@@ -1872,7 +1872,7 @@ namespace GiftData
                 name = "Bridal Veil",
                 coins = 299
             });
-            giftsTtt.data.Add("91c23c0b2119770f7f9e13c4d6714893", new GiftDTO
+            gifts.data.Add("91c23c0b2119770f7f9e13c4d6714893", new GiftDTO
             {
                 id1 = "6007",
                 id2 = "boxinggloves_299",
@@ -1880,7 +1880,7 @@ namespace GiftData
                 name = "Boxing Gloves",
                 coins = 299
             });
-            giftsTtt.data.Add("22de1908f2ab06cf472cfa7947f5871c", new GiftDTO
+            gifts.data.Add("22de1908f2ab06cf472cfa7947f5871c", new GiftDTO
             {
                 id1 = "6265",
                 id2 = "duck_299",
@@ -1888,7 +1888,7 @@ namespace GiftData
                 name = "Duck",
                 coins = 299
             });
-            giftsTtt.data.Add("f1a5ace24c3b524341b0690cee14789e", new GiftDTO
+            gifts.data.Add("f1a5ace24c3b524341b0690cee14789e", new GiftDTO
             {
                 id1 = "6267",
                 id2 = "corgi_299",
@@ -1896,7 +1896,7 @@ namespace GiftData
                 name = "Corgi",
                 coins = 299
             });
-            giftsTtt.data.Add("256a899842a3d42b07990ed12f933392", new GiftDTO
+            gifts.data.Add("256a899842a3d42b07990ed12f933392", new GiftDTO
             {
                 id1 = "9465",
                 id2 = "fruitfriends_299",
@@ -1905,7 +1905,7 @@ namespace GiftData
                 coins = 299
             });
             // The name uses U+2019 before the s; id2 'kittenspaw_299' leaves it out.
-            giftsTtt.data.Add("119aff5c6af8c26dac54aecabe8329a6", new GiftDTO
+            gifts.data.Add("119aff5c6af8c26dac54aecabe8329a6", new GiftDTO
             {
                 id1 = "9647",
                 id2 = "kittenspaw_299",
@@ -1913,7 +1913,7 @@ namespace GiftData
                 name = "Kitten’s Paw",
                 coins = 299
             });
-            giftsTtt.data.Add("c8eb174fb24cce86781e03ac5317151a", new GiftDTO
+            gifts.data.Add("c8eb174fb24cce86781e03ac5317151a", new GiftDTO
             {
                 id1 = "9246",
                 id2 = "fallingforyou_299",
@@ -1921,7 +1921,7 @@ namespace GiftData
                 name = "Falling For You",
                 coins = 299
             });
-            giftsTtt.data.Add("7535d5073ec3febb895c16e3b2e80148", new GiftDTO
+            gifts.data.Add("7535d5073ec3febb895c16e3b2e80148", new GiftDTO
             {
                 id1 = "9670",
                 id2 = "reindeer_299",
@@ -1929,7 +1929,7 @@ namespace GiftData
                 name = "Reindeer",
                 coins = 299
             });
-            giftsTtt.data.Add("92eb8e482cf865cb21e7a187fa636cdf", new GiftDTO
+            gifts.data.Add("92eb8e482cf865cb21e7a187fa636cdf", new GiftDTO
             {
                 id1 = "6393",
                 id2 = "magichat_299",
@@ -1937,7 +1937,7 @@ namespace GiftData
                 name = "Magic Hat",
                 coins = 299
             });
-            giftsTtt.data.Add("9c24cb8b950347d97c8471a26661d7d5", new GiftDTO
+            gifts.data.Add("9c24cb8b950347d97c8471a26661d7d5", new GiftDTO
             {
                 id1 = "6531",
                 id2 = "llamagreetings_299",
@@ -1947,7 +1947,7 @@ namespace GiftData
             });
             // id1 7919, 7920 and 7921 go to this entry and the next two, all at 299. Here list
             // order and id1 order happen to agree.
-            giftsTtt.data.Add("9ee894ceb82888b0b51667d3cf0c2f1d", new GiftDTO
+            gifts.data.Add("9ee894ceb82888b0b51667d3cf0c2f1d", new GiftDTO
             {
                 id1 = "7919",
                 id2 = "pug_299",
@@ -1955,7 +1955,7 @@ namespace GiftData
                 name = "Pug",
                 coins = 299
             });
-            giftsTtt.data.Add("c0ca1cba52bdbbec57abb35143745422", new GiftDTO
+            gifts.data.Add("c0ca1cba52bdbbec57abb35143745422", new GiftDTO
             {
                 id1 = "7920",
                 id2 = "husky_299",
@@ -1963,7 +1963,7 @@ namespace GiftData
                 name = "Husky",
                 coins = 299
             });
-            giftsTtt.data.Add("9dbd42cd360f0e0591a0e69088695708", new GiftDTO
+            gifts.data.Add("9dbd42cd360f0e0591a0e69088695708", new GiftDTO
             {
                 id1 = "7921",
                 id2 = "golden_299",
@@ -1971,7 +1971,7 @@ namespace GiftData
                 name = "Golden",
                 coins = 299
             });
-            giftsTtt.data.Add("3eeb3072282f60b2c9286c4fc17be3b0", new GiftDTO
+            gifts.data.Add("3eeb3072282f60b2c9286c4fc17be3b0", new GiftDTO
             {
                 id1 = "6868",
                 id2 = "hedgehog_299",
@@ -1979,7 +1979,7 @@ namespace GiftData
                 name = "Hedgehog",
                 coins = 299
             });
-            giftsTtt.data.Add("3f9b815ff1738f460b1e86ff89609951", new GiftDTO
+            gifts.data.Add("3f9b815ff1738f460b1e86ff89609951", new GiftDTO
             {
                 id1 = "7313",
                 id2 = "cuddleseason_299",
@@ -1987,7 +1987,7 @@ namespace GiftData
                 name = "Cuddle Season",
                 coins = 299
             });
-            giftsTtt.data.Add("675040e186b050beb0505cde70b7d5a1", new GiftDTO
+            gifts.data.Add("675040e186b050beb0505cde70b7d5a1", new GiftDTO
             {
                 id1 = "8111",
                 id2 = "superpower_299",
@@ -1995,7 +1995,7 @@ namespace GiftData
                 name = "Superpower",
                 coins = 299
             });
-            giftsTtt.data.Add("31d6a65bb2c8fe434fa2ca3c4c9fd054", new GiftDTO
+            gifts.data.Add("31d6a65bb2c8fe434fa2ca3c4c9fd054", new GiftDTO
             {
                 id1 = "8260",
                 id2 = "elephanttrunk_299",
@@ -2005,7 +2005,7 @@ namespace GiftData
             });
             // The platform-name crown costs 299, more than 'Crown' and 'The Crown' at 199. Its
             // stem 'tiktokcrown' also contains 'tiktok', the stem of the 1-coin gift 'tiktok_1'.
-            giftsTtt.data.Add("8caacc58cb90826b0d1f154ff023dc8f", new GiftDTO
+            gifts.data.Add("8caacc58cb90826b0d1f154ff023dc8f", new GiftDTO
             {
                 id1 = "8873",
                 id2 = "tiktokcrown_299",
@@ -2015,7 +2015,7 @@ namespace GiftData
             });
             // id1 9535 and 9536 belong to this entry and the next, and 9537 to the 399-coin 'Fire
             // up'. Consecutive ids here cross a price step.
-            giftsTtt.data.Add("5fa5ee1e45bf1c7ab9432d515b009473", new GiftDTO
+            gifts.data.Add("5fa5ee1e45bf1c7ab9432d515b009473", new GiftDTO
             {
                 id1 = "9535",
                 id2 = "playforyou_299",
@@ -2023,7 +2023,7 @@ namespace GiftData
                 name = "Play for you",
                 coins = 299
             });
-            giftsTtt.data.Add("bc5e8037233793f6ff033933e82e04f8", new GiftDTO
+            gifts.data.Add("bc5e8037233793f6ff033933e82e04f8", new GiftDTO
             {
                 id1 = "9536",
                 id2 = "fakesmile_299",
@@ -2031,7 +2031,7 @@ namespace GiftData
                 name = "Fake smile",
                 coins = 299
             });
-            giftsTtt.data.Add("3228c6fc05fd1fb3c3522a1ca1bec051", new GiftDTO
+            gifts.data.Add("3228c6fc05fd1fb3c3522a1ca1bec051", new GiftDTO
             {
                 id1 = "9625",
                 id2 = "elfshat_299",
@@ -2039,7 +2039,7 @@ namespace GiftData
                 name = "Elf’s hat ",
                 coins = 299
             });
-            giftsTtt.data.Add("104b131ab5146df9c5eaac3edcc72818", new GiftDTO
+            gifts.data.Add("104b131ab5146df9c5eaac3edcc72818", new GiftDTO
             {
                 id1 = "7222",
                 id2 = "fullmoon_299",
@@ -2047,7 +2047,7 @@ namespace GiftData
                 name = "Full moon",
                 coins = 299
             });
-            giftsTtt.data.Add("8bbf32bc9a6fb1d3f7500b0bd81a01da", new GiftDTO
+            gifts.data.Add("8bbf32bc9a6fb1d3f7500b0bd81a01da", new GiftDTO
             {
                 id1 = "7459",
                 id2 = "frenchhandshake_299",
@@ -2055,7 +2055,7 @@ namespace GiftData
                 name = "French Handshake",
                 coins = 299
             });
-            giftsTtt.data.Add("70a5047a9213ba00a0ac160efc16657e", new GiftDTO
+            gifts.data.Add("70a5047a9213ba00a0ac160efc16657e", new GiftDTO
             {
                 id1 = "6757",
                 id2 = "dash_299",
@@ -2063,7 +2063,7 @@ namespace GiftData
                 name = "Dash",
                 coins = 299
             });
-            giftsTtt.data.Add("65d79df8d3d05e963ef3bde5afcee317", new GiftDTO
+            gifts.data.Add("65d79df8d3d05e963ef3bde5afcee317", new GiftDTO
             {
                 id1 = "7260",
                 id2 = "alebrije_299",
@@ -2071,7 +2071,7 @@ namespace GiftData
                 name = "Alebrije",
                 coins = 299
             });
-            giftsTtt.data.Add("f4014ba2a947b6484821ee2ad7bdabfe", new GiftDTO
+            gifts.data.Add("f4014ba2a947b6484821ee2ad7bdabfe", new GiftDTO
             {
                 id1 = "6895",
                 id2 = "franktastic_299",
@@ -2079,7 +2079,7 @@ namespace GiftData
                 name = "FrankTastic",
                 coins = 299
             });
-            giftsTtt.data.Add("63b7b055bc8598ffb7a2b110585e24c2", new GiftDTO
+            gifts.data.Add("63b7b055bc8598ffb7a2b110585e24c2", new GiftDTO
             {
                 id1 = "7254",
                 id2 = "gusthegroundhog_299",
@@ -2089,7 +2089,7 @@ namespace GiftData
             });
             // id1 7494 is followed by 7495 for 'Lucy the Llama', both 299. 'Llama Greetings' in
             // the same tier has an unrelated id1, 6531.
-            giftsTtt.data.Add("94dddc9655bdae56daacda524f651ebc", new GiftDTO
+            gifts.data.Add("94dddc9655bdae56daacda524f651ebc", new GiftDTO
             {
                 id1 = "7494",
                 id2 = "henrythehedgehog_299",
@@ -2097,7 +2097,7 @@ namespace GiftData
                 name = "Henry the Hedgehog",
                 coins = 299
             });
-            giftsTtt.data.Add("a5f78d53ec65838c4fb2f2f0a67f4acd", new GiftDTO
+            gifts.data.Add("a5f78d53ec65838c4fb2f2f0a67f4acd", new GiftDTO
             {
                 id1 = "7495",
                 id2 = "lucythellama_299",
@@ -2105,7 +2105,7 @@ namespace GiftData
                 name = "Lucy the Llama",
                 coins = 299
             });
-            giftsTtt.data.Add("0c0f650087f4531f8758b0cd21b2e3c9", new GiftDTO
+            gifts.data.Add("0c0f650087f4531f8758b0cd21b2e3c9", new GiftDTO
             {
                 id1 = "7988",
                 id2 = "sailaway_299",
@@ -2113,7 +2113,7 @@ namespace GiftData
                 name = "Sail Away",
                 coins = 299
             });
-            giftsTtt.data.Add("19f002911c5371ee89abeb0ed5ce729e", new GiftDTO
+            gifts.data.Add("19f002911c5371ee89abeb0ed5ce729e", new GiftDTO
             {
                 id1 = "8587",
                 id2 = "crystalshoe_299",
@@ -2122,7 +2122,7 @@ namespace GiftData
                 coins = 299
             });
             // Another U+2019 name; id2 'youresweet_299' has no apostrophe.
-            giftsTtt.data.Add("7fae9a7d5b57cb9a1927636b3fcbf5f1", new GiftDTO
+            gifts.data.Add("7fae9a7d5b57cb9a1927636b3fcbf5f1", new GiftDTO
             {
                 id1 = "8673",
                 id2 = "youresweet_299",
@@ -2132,7 +2132,7 @@ namespace GiftData
             });
             // The full stop in 'Mr. Orange' is dropped, leaving the stem 'mrorange'. Only letters
             // and digits survive into id2.
-            giftsTtt.data.Add("24a1742138e092c699959d3498fde856", new GiftDTO
+            gifts.data.Add("24a1742138e092c699959d3498fde856", new GiftDTO
             {
                 id1 = "9102",
                 id2 = "mrorange_299",
@@ -2140,7 +2140,7 @@ namespace GiftData
                 name = "Mr. Orange",
                 coins = 299
             });
-            giftsTtt.data.Add("521847ab7b8447c37d6a1a213c98b66f", new GiftDTO
+            gifts.data.Add("521847ab7b8447c37d6a1a213c98b66f", new GiftDTO
             {
                 id1 = "9605",
                 id2 = "turkeyface_299",
@@ -2150,7 +2150,7 @@ namespace GiftData
             });
             // The 300-coin tier has three gifts. One of them costs the same as 300 of the 1-coin
             // gifts.
-            giftsTtt.data.Add("d25f7540cfefe19b5a213d1a062042fb", new GiftDTO
+            gifts.data.Add("d25f7540cfefe19b5a213d1a062042fb", new GiftDTO
             {
                 id1 = "5569",
                 id2 = "diamondringoflove_300",
@@ -2160,7 +2160,7 @@ namespace GiftData
             });
             // Second 'Birthday Cake', 300 coins under id1 5776, against 1 coin under id1 9097.
             // Same name, different everything else.
-            giftsTtt.data.Add("988b2a307cb0279af3ff482bc975cff0", new GiftDTO
+            gifts.data.Add("988b2a307cb0279af3ff482bc975cff0", new GiftDTO
             {
                 id1 = "5776",
                 id2 = "birthdaycake_300",
@@ -2168,7 +2168,7 @@ namespace GiftData
                 name = "Birthday Cake",
                 coins = 300
             });
-            giftsTtt.data.Add("db2aab373c96a80fc674dd5752772e30", new GiftDTO
+            gifts.data.Add("db2aab373c96a80fc674dd5752772e30", new GiftDTO
             {
                 id1 = "5929",
                 id2 = "celebrationrice_300",
@@ -2177,7 +2177,7 @@ namespace GiftData
                 coins = 300
             });
             // The only 388-coin gift. The next two tiers, 398 and 399, hold one and nine gifts.
-            giftsTtt.data.Add("296b903013b2182b42f627f578ccd884", new GiftDTO
+            gifts.data.Add("296b903013b2182b42f627f578ccd884", new GiftDTO
             {
                 id1 = "5843",
                 id2 = "campfire_388",
@@ -2186,7 +2186,7 @@ namespace GiftData
                 coins = 388
             });
             // The only 398-coin gift, exactly two 199-coin gifts in price: 2 × 199 = 398.
-            giftsTtt.data.Add("1abb8b0c598da3e019f48a5c46cbda0d", new GiftDTO
+            gifts.data.Add("1abb8b0c598da3e019f48a5c46cbda0d", new GiftDTO
             {
                 id1 = "8392",
                 id2 = "ilovemusic_398",
@@ -2195,7 +2195,7 @@ namespace GiftData
                 coins = 398
             });
             // The 399-coin tier starts here. 'Forever Rosa' sits 389 coins above 'Rosa' at 10.
-            giftsTtt.data.Add("5ed76ed618eae6bcd91752d5c81502dc", new GiftDTO
+            gifts.data.Add("5ed76ed618eae6bcd91752d5c81502dc", new GiftDTO
             {
                 id1 = "8914",
                 id2 = "foreverrosa_399",
@@ -2203,7 +2203,7 @@ namespace GiftData
                 name = "Forever Rosa",
                 coins = 399
             });
-            giftsTtt.data.Add("e16b5cba5185755c72a94690c0edc271", new GiftDTO
+            gifts.data.Add("e16b5cba5185755c72a94690c0edc271", new GiftDTO
             {
                 id1 = "8852",
                 id2 = "cottontheseal_399",
@@ -2211,7 +2211,7 @@ namespace GiftData
                 name = "Cotton the Seal",
                 coins = 399
             });
-            giftsTtt.data.Add("ecd0d7bc22e9adae57aedb5891a39bbe", new GiftDTO
+            gifts.data.Add("ecd0d7bc22e9adae57aedb5891a39bbe", new GiftDTO
             {
                 id1 = "9537",
                 id2 = "fireup_399",
@@ -2219,7 +2219,7 @@ namespace GiftData
                 name = "Fire up",
                 coins = 399
             });
-            giftsTtt.data.Add("eb0e651b26576b73d538b9aef96dfd56", new GiftDTO
+            gifts.data.Add("eb0e651b26576b73d538b9aef96dfd56", new GiftDTO
             {
                 id1 = "9581",
                 id2 = "turkeyhead_399",
@@ -2227,7 +2227,7 @@ namespace GiftData
                 name = "Turkey head",
                 coins = 399
             });
-            giftsTtt.data.Add("6eb100571fbd284df0a2f026ad02639e", new GiftDTO
+            gifts.data.Add("6eb100571fbd284df0a2f026ad02639e", new GiftDTO
             {
                 id1 = "9624",
                 id2 = "miccheck_399",
@@ -2235,7 +2235,7 @@ namespace GiftData
                 name = "Mic Check",
                 coins = 399
             });
-            giftsTtt.data.Add("e83ab109bd2f6ac5ac9418f7b336ca48", new GiftDTO
+            gifts.data.Add("e83ab109bd2f6ac5ac9418f7b336ca48", new GiftDTO
             {
                 id1 = "9091",
                 id2 = "singingmic_399",
@@ -2243,7 +2243,7 @@ namespace GiftData
                 name = "Singing Mic",
                 coins = 399
             });
-            giftsTtt.data.Add("9b6aa72f335aeda6ef6da64038872d14", new GiftDTO
+            gifts.data.Add("9b6aa72f335aeda6ef6da64038872d14", new GiftDTO
             {
                 id1 = "6906",
                 id2 = "moment_399",
@@ -2251,7 +2251,7 @@ namespace GiftData
                 name = "Moment",
                 coins = 399
             });
-            giftsTtt.data.Add("95c2240fea7e1dfcd428c4da21fb232d", new GiftDTO
+            gifts.data.Add("95c2240fea7e1dfcd428c4da21fb232d", new GiftDTO
             {
                 id1 = "7158",
                 id2 = "boilingcauldron_399",
@@ -2259,7 +2259,7 @@ namespace GiftData
                 name = "Boiling Cauldron",
                 coins = 399
             });
-            giftsTtt.data.Add("081eb79946bf75d10e11f3391d511dfa", new GiftDTO
+            gifts.data.Add("081eb79946bf75d10e11f3391d511dfa", new GiftDTO
             {
                 id1 = "6066",
                 id2 = "luckycat_399",
@@ -2268,7 +2268,7 @@ namespace GiftData
                 coins = 399
             });
             // The only 400-coin gift, one coin more than the 399 tier just before it.
-            giftsTtt.data.Add("806b47e1bce16a280ac0d5169e51ed11", new GiftDTO
+            gifts.data.Add("806b47e1bce16a280ac0d5169e51ed11", new GiftDTO
             {
                 id1 = "7779",
                 id2 = "bearwithrose_400",
@@ -2277,7 +2277,7 @@ namespace GiftData
                 coins = 400
             });
             // The only 450-coin gift. It fills the step between 400 and 499.
-            giftsTtt.data.Add("ee1baae6dcd96e2e6c7479c6be5c6f59", new GiftDTO
+            gifts.data.Add("ee1baae6dcd96e2e6c7479c6be5c6f59", new GiftDTO
             {
                 id1 = "9682",
                 id2 = "staywarm_450",
@@ -2287,7 +2287,7 @@ namespace GiftData
             });
             // The 499-coin tier starts here with nine gifts. Their suffix '_499' is one below the
             // 500 tier that follows.
-            giftsTtt.data.Add("230af6a73c4f3f4181f52163f173e55c", new GiftDTO
+            gifts.data.Add("230af6a73c4f3f4181f52163f173e55c", new GiftDTO
             {
                 id1 = "5731",
                 id2 = "coral_499",
@@ -2295,7 +2295,7 @@ namespace GiftData
                 name = "Coral",
                 coins = 499
             });
-            giftsTtt.data.Add("95b4f96e8a4431922436fea3a67ac9db", new GiftDTO
+            gifts.data.Add("95b4f96e8a4431922436fea3a67ac9db", new GiftDTO
             {
                 id1 = "8244",
                 id2 = "handsup_499",
@@ -2303,7 +2303,7 @@ namespace GiftData
                 name = "Hands Up",
                 coins = 499
             });
-            giftsTtt.data.Add("0ae52abbe069421f167712fc7b4760a0", new GiftDTO
+            gifts.data.Add("0ae52abbe069421f167712fc7b4760a0", new GiftDTO
             {
                 id1 = "6415",
                 id2 = "music_499",
@@ -2311,7 +2311,7 @@ namespace GiftData
                 name = "Music",
                 coins = 499
             });
-            giftsTtt.data.Add("8af73a681e75368540a311cce78a21c2", new GiftDTO
+            gifts.data.Add("8af73a681e75368540a311cce78a21c2", new GiftDTO
             {
                 id1 = "7105",
                 id2 = "magicpotion_499",
@@ -2319,7 +2319,7 @@ namespace GiftData
                 name = "Magic Potion",
                 coins = 499
             });
-            giftsTtt.data.Add("6555b8fb516b774ed215ed8cc125b0d6", new GiftDTO
+            gifts.data.Add("6555b8fb516b774ed215ed8cc125b0d6", new GiftDTO
             {
                 id1 = "8750",
                 id2 = "goldmicrophone_499",
@@ -2327,7 +2327,7 @@ namespace GiftData
                 name = "Gold Microphone",
                 coins = 499
             });
-            giftsTtt.data.Add("1aca6f2c39d325af65bcd3c472f39a0a", new GiftDTO
+            gifts.data.Add("1aca6f2c39d325af65bcd3c472f39a0a", new GiftDTO
             {
                 id1 = "5563",
                 id2 = "crystalheart_499",
@@ -2335,7 +2335,7 @@ namespace GiftData
                 name = "Crystal Heart",
                 coins = 499
             });
-            giftsTtt.data.Add("fe8066bc182f693c83c379560f352b97", new GiftDTO
+            gifts.data.Add("fe8066bc182f693c83c379560f352b97", new GiftDTO
             {
                 id1 = "9332",
                 id2 = "volcano_499",
@@ -2343,7 +2343,7 @@ namespace GiftData
                 name = "Volcano",
                 coins = 499
             });
-            giftsTtt.data.Add("94b5adb461b4e10d4938de01462e6ed8", new GiftDTO
+            gifts.data.Add("94b5adb461b4e10d4938de01462e6ed8", new GiftDTO
             {
                 id1 = "9688",
                 id2 = "snowglobe_499",
@@ -2353,7 +2353,7 @@ namespace GiftData
             });
             // First of two 'Motorcycle' entries: 499 coins under id1 5862 here, and 2988 under id1
             // 5765 further on. One of each totals 3487 coins.
-            giftsTtt.data.Add("47075f9c082317dc97f703e84bf25ed6", new GiftDTO
+            gifts.data.Add("47075f9c082317dc97f703e84bf25ed6", new GiftDTO
             {
                 id1 = "5862",
                 id2 = "motorcycle_499",
@@ -2363,7 +2363,7 @@ namespace GiftData
             });
             // The 500-coin tier starts here and runs through 'Trophy'. Two of these, 2 × 500 =
             // 1000, match one 1000-coin gift.
-            giftsTtt.data.Add("e89110f6e6e1fd26da1035da2ee39cb1", new GiftDTO
+            gifts.data.Add("e89110f6e6e1fd26da1035da2ee39cb1", new GiftDTO
             {
                 id1 = "5549",
                 id2 = "balletdancer_500",
@@ -2371,7 +2371,7 @@ namespace GiftData
                 name = "Ballet Dancer",
                 coins = 500
             });
-            giftsTtt.data.Add("e36f7118bb9c02fef46051eed33d87fc", new GiftDTO
+            gifts.data.Add("e36f7118bb9c02fef46051eed33d87fc", new GiftDTO
             {
                 id1 = "7168",
                 id2 = "moneygun_500",
@@ -2379,7 +2379,7 @@ namespace GiftData
                 name = "Money Gun",
                 coins = 500
             });
-            giftsTtt.data.Add("55604a8161308d55d48fb1d7b72cd6c9", new GiftDTO
+            gifts.data.Add("55604a8161308d55d48fb1d7b72cd6c9", new GiftDTO
             {
                 id1 = "9694",
                 id2 = "spaghettikiss_500",
@@ -2389,7 +2389,7 @@ namespace GiftData
             });
             // id1 9695 is one above 9694 in the previous entry. The stem 'durianbestfriends'
             // starts with 'durian', the stem of the 5-coin 'Durian'.
-            giftsTtt.data.Add("67fd684efbd5ceec163bc728d4ce116b", new GiftDTO
+            gifts.data.Add("67fd684efbd5ceec163bc728d4ce116b", new GiftDTO
             {
                 id1 = "9695",
                 id2 = "durianbestfriends_500",
@@ -2397,7 +2397,7 @@ namespace GiftData
                 name = "Durian Best Friends",
                 coins = 500
             });
-            giftsTtt.data.Add("0af433ec860b1475d9d435a4c1dc8cbd", new GiftDTO
+            gifts.data.Add("0af433ec860b1475d9d435a4c1dc8cbd", new GiftDTO
             {
                 id1 = "7122",
                 id2 = "gemgun_500",
@@ -2407,7 +2407,7 @@ namespace GiftData
             });
             // The longest stem in this tier, 'dancingbeaverinsunglasses', made from four words.
             // id2 length is unbounded by anything in this method.
-            giftsTtt.data.Add("dbb029a223663c6988a1479994164c2f", new GiftDTO
+            gifts.data.Add("dbb029a223663c6988a1479994164c2f", new GiftDTO
             {
                 id1 = "5798",
                 id2 = "dancingbeaverinsunglasses_500",
@@ -2415,7 +2415,7 @@ namespace GiftData
                 name = "Dancing beaver in sunglasses",
                 coins = 500
             });
-            giftsTtt.data.Add("53c186d3d396541e16ad92a2493c727b", new GiftDTO
+            gifts.data.Add("53c186d3d396541e16ad92a2493c727b", new GiftDTO
             {
                 id1 = "5885",
                 id2 = "owl_500",
@@ -2425,7 +2425,7 @@ namespace GiftData
             });
             // First of two 'Autumn Leaves' entries: 500 coins under id1 5890 here and 999 under
             // id1 9245 later. Their id2 values are 'autumnleaves_500' and 'autumnleaves_999'.
-            giftsTtt.data.Add("f28c3d039db1b57c31a099c3a9050f39", new GiftDTO
+            gifts.data.Add("f28c3d039db1b57c31a099c3a9050f39", new GiftDTO
             {
                 id1 = "5890",
                 id2 = "autumnleaves_500",
@@ -2433,7 +2433,7 @@ namespace GiftData
                 name = "Autumn Leaves",
                 coins = 500
             });
-            giftsTtt.data.Add("d474498088e01544283ec4009793e57d", new GiftDTO
+            gifts.data.Add("d474498088e01544283ec4009793e57d", new GiftDTO
             {
                 id1 = "7398",
                 id2 = "prince_500",
@@ -2443,7 +2443,7 @@ namespace GiftData
             });
             // U+2019 again in the name; the stem 'lionsmane' also begins like 'lion', the
             // 29999-coin gift.
-            giftsTtt.data.Add("315a880049223552997c2a82055304df", new GiftDTO
+            gifts.data.Add("315a880049223552997c2a82055304df", new GiftDTO
             {
                 id1 = "7985",
                 id2 = "lionsmane_500",
@@ -2451,7 +2451,7 @@ namespace GiftData
                 name = "Lion’s Mane",
                 coins = 500
             });
-            giftsTtt.data.Add("f8c1acf0a08c97d111b1cded9d697507", new GiftDTO
+            gifts.data.Add("f8c1acf0a08c97d111b1cded9d697507", new GiftDTO
             {
                 id1 = "8648",
                 id2 = "windowbasket_500",
@@ -2459,7 +2459,7 @@ namespace GiftData
                 name = "Window basket",
                 coins = 500
             });
-            giftsTtt.data.Add("061425ae919f3dc7640c215754fd9243", new GiftDTO
+            gifts.data.Add("061425ae919f3dc7640c215754fd9243", new GiftDTO
             {
                 id1 = "8892",
                 id2 = "dreamteam_500",
@@ -2467,7 +2467,7 @@ namespace GiftData
                 name = "Dream Team",
                 coins = 500
             });
-            giftsTtt.data.Add("ffc0dce6d5fa9baaec388272d46ea145", new GiftDTO
+            gifts.data.Add("ffc0dce6d5fa9baaec388272d46ea145", new GiftDTO
             {
                 id1 = "9623",
                 id2 = "micdrop_500",
@@ -2477,7 +2477,7 @@ namespace GiftData
             });
             // id1 8073 and 8074 go to this entry and the next, both at 500. List order follows id1
             // here by chance.
-            giftsTtt.data.Add("dae21eefd9c0d3622f083fcd6c91cab4", new GiftDTO
+            gifts.data.Add("dae21eefd9c0d3622f083fcd6c91cab4", new GiftDTO
             {
                 id1 = "8073",
                 id2 = "greatjob_500",
@@ -2485,7 +2485,7 @@ namespace GiftData
                 name = "Great Job",
                 coins = 500
             });
-            giftsTtt.data.Add("ae27ff40e0872e684e93b6f44878f1cc", new GiftDTO
+            gifts.data.Add("ae27ff40e0872e684e93b6f44878f1cc", new GiftDTO
             {
                 id1 = "8074",
                 id2 = "cuddlewithme_500",
@@ -2493,7 +2493,7 @@ namespace GiftData
                 name = "Cuddle with Me",
                 coins = 500
             });
-            giftsTtt.data.Add("b20cff15b1b4c986a7f602bfd8a48c22", new GiftDTO
+            gifts.data.Add("b20cff15b1b4c986a7f602bfd8a48c22", new GiftDTO
             {
                 id1 = "5712",
                 id2 = "trophy_500",
@@ -2503,7 +2503,7 @@ namespace GiftData
             });
             // The 699-coin tier holds two gifts, Swan and Piñata. Together they come to 1398
             // coins.
-            giftsTtt.data.Add("397e0f233d7d4b0e87f2a7ce802b9d0e", new GiftDTO
+            gifts.data.Add("397e0f233d7d4b0e87f2a7ce802b9d0e", new GiftDTO
             {
                 id1 = "5897",
                 id2 = "swan_699",
@@ -2513,7 +2513,7 @@ namespace GiftData
             });
             // The id2 keeps the ñ instead of replacing it, so not every id2 is plain ASCII. The
             // rule that removes spaces and punctuation keeps letters, accented ones included.
-            giftsTtt.data.Add("220d6e56b1c6671bd1056153e4dffb65", new GiftDTO
+            gifts.data.Add("220d6e56b1c6671bd1056153e4dffb65", new GiftDTO
             {
                 id1 = "6800",
                 id2 = "piñata_699",
@@ -2523,7 +2523,7 @@ namespace GiftData
             });
             // The 799-coin tier starts here with five gifts. id1 9650 sits near 9655 and 9656,
             // which belong to the 1599-coin and 5-coin tiers.
-            giftsTtt.data.Add("41a3912bf68ce3c975d1effc2fff3c3d", new GiftDTO
+            gifts.data.Add("41a3912bf68ce3c975d1effc2fff3c3d", new GiftDTO
             {
                 id1 = "5835",
                 id2 = "sunsetinbali_799",
@@ -2531,7 +2531,7 @@ namespace GiftData
                 name = "Sunset in Bali",
                 coins = 799
             });
-            giftsTtt.data.Add("c1e3fb588edf55af4f704a8e9fc05875", new GiftDTO
+            gifts.data.Add("c1e3fb588edf55af4f704a8e9fc05875", new GiftDTO
             {
                 id1 = "9650",
                 id2 = "cutecat_799",
@@ -2539,7 +2539,7 @@ namespace GiftData
                 name = "Cute Cat",
                 coins = 799
             });
-            giftsTtt.data.Add("868875b241894ad8b98d92b9bc425581", new GiftDTO
+            gifts.data.Add("868875b241894ad8b98d92b9bc425581", new GiftDTO
             {
                 id1 = "7498",
                 id2 = "candycanegun_799",
@@ -2547,7 +2547,7 @@ namespace GiftData
                 name = "Candy Cane Gun",
                 coins = 799
             });
-            giftsTtt.data.Add("3624a48d2a2e5e9423ce984b48117d78", new GiftDTO
+            gifts.data.Add("3624a48d2a2e5e9423ce984b48117d78", new GiftDTO
             {
                 id1 = "9665",
                 id2 = "thevancat_799",
@@ -2555,7 +2555,7 @@ namespace GiftData
                 name = "The Van Cat",
                 coins = 799
             });
-            giftsTtt.data.Add("653cc35f05f9093dde8799e59efe0f91", new GiftDTO
+            gifts.data.Add("653cc35f05f9093dde8799e59efe0f91", new GiftDTO
             {
                 id1 = "8745",
                 id2 = "mochathemonkey_799",
@@ -2565,7 +2565,7 @@ namespace GiftData
             });
             // Two gifts cost 800. That is one more than the 799 tier and one less than the 899
             // tier after.
-            giftsTtt.data.Add("48ab6d85352ed8b034aca2ebcb550f91", new GiftDTO
+            gifts.data.Add("48ab6d85352ed8b034aca2ebcb550f91", new GiftDTO
             {
                 id1 = "6839",
                 id2 = "tango_800",
@@ -2573,7 +2573,7 @@ namespace GiftData
                 name = "Tango",
                 coins = 800
             });
-            giftsTtt.data.Add("ec0ff66c4afa9e357d2074d05c155ec2", new GiftDTO
+            gifts.data.Add("ec0ff66c4afa9e357d2074d05c155ec2", new GiftDTO
             {
                 id1 = "8636",
                 id2 = "rainingsky_800",
@@ -2583,7 +2583,7 @@ namespace GiftData
             });
             // The 899-coin tier has three gifts. One of them costs 899 – 799 = 100 coins more than
             // a 799 gift.
-            giftsTtt.data.Add("305f4b03735018a574934833ad3d827f", new GiftDTO
+            gifts.data.Add("305f4b03735018a574934833ad3d827f", new GiftDTO
             {
                 id1 = "6132",
                 id2 = "beachdate_899",
@@ -2591,7 +2591,7 @@ namespace GiftData
                 name = "Beach Date",
                 coins = 899
             });
-            giftsTtt.data.Add("66e6dec8ff915aad5da55eec5cd5a0a7", new GiftDTO
+            gifts.data.Add("66e6dec8ff915aad5da55eec5cd5a0a7", new GiftDTO
             {
                 id1 = "7697",
                 id2 = "loveu_899",
@@ -2599,7 +2599,7 @@ namespace GiftData
                 name = "LOVE U",
                 coins = 899
             });
-            giftsTtt.data.Add("86567aa3e5ba907cec648ed15bb69639", new GiftDTO
+            gifts.data.Add("86567aa3e5ba907cec648ed15bb69639", new GiftDTO
             {
                 id1 = "5978",
                 id2 = "train_899",
@@ -2609,7 +2609,7 @@ namespace GiftData
             });
             // The 999-coin tier starts here and runs through 'Raining gifts'. One of these plus
             // one 1-coin gift comes to 1000, the next tier.
-            giftsTtt.data.Add("d9a2a01b17af22ad85a622645211c19c", new GiftDTO
+            gifts.data.Add("d9a2a01b17af22ad85a622645211c19c", new GiftDTO
             {
                 id1 = "6233",
                 id2 = "travelwithyou_999",
@@ -2617,7 +2617,7 @@ namespace GiftData
                 name = "Travel with You",
                 coins = 999
             });
-            giftsTtt.data.Add("a65d44dce0c0151432ae1c64ff3a03b5", new GiftDTO
+            gifts.data.Add("a65d44dce0c0151432ae1c64ff3a03b5", new GiftDTO
             {
                 id1 = "9303",
                 id2 = "rabbitandmochi_999",
@@ -2625,7 +2625,7 @@ namespace GiftData
                 name = "Rabbit and Mochi",
                 coins = 999
             });
-            giftsTtt.data.Add("35fe00e7bf8141555169b6b8382df259", new GiftDTO
+            gifts.data.Add("35fe00e7bf8141555169b6b8382df259", new GiftDTO
             {
                 id1 = "9717",
                 id2 = "luckyairdropbox_999",
@@ -2633,7 +2633,7 @@ namespace GiftData
                 name = "Lucky Airdrop Box",
                 coins = 999
             });
-            giftsTtt.data.Add("c863c94fcde584fd847c0855732ef5f8", new GiftDTO
+            gifts.data.Add("c863c94fcde584fd847c0855732ef5f8", new GiftDTO
             {
                 id1 = "9138",
                 id2 = "trendingfigure_999",
@@ -2641,7 +2641,7 @@ namespace GiftData
                 name = "Trending Figure",
                 coins = 999
             });
-            giftsTtt.data.Add("648e4e3f3710252409e515c5abbb341d", new GiftDTO
+            gifts.data.Add("648e4e3f3710252409e515c5abbb341d", new GiftDTO
             {
                 id1 = "5759",
                 id2 = "flamingofloaty_999",
@@ -2652,7 +2652,7 @@ namespace GiftData
             // First of two hot air balloon gifts: 'Hot Air Balloon' at 999 under id1 5976, and
             // 'Hot air balloon' at 1999 under id1 9266. The names differ in case; id2
             // 'hotairballoon_999' and 'hotairballoon_1999' differ only in the suffix.
-            giftsTtt.data.Add("fc6ba3f94085640b6ca676273dad7204", new GiftDTO
+            gifts.data.Add("fc6ba3f94085640b6ca676273dad7204", new GiftDTO
             {
                 id1 = "5976",
                 id2 = "hotairballoon_999",
@@ -2662,7 +2662,7 @@ namespace GiftData
             });
             // Second 'Autumn Leaves', 999 coins, 499 more than the 500-coin one. Only key, id1 and
             // id2 suffix tell them apart.
-            giftsTtt.data.Add("ca31293c7218eb084fc60ce6e813a410", new GiftDTO
+            gifts.data.Add("ca31293c7218eb084fc60ce6e813a410", new GiftDTO
             {
                 id1 = "9245",
                 id2 = "autumnleaves_999",
@@ -2670,7 +2670,7 @@ namespace GiftData
                 name = "Autumn Leaves",
                 coins = 999
             });
-            giftsTtt.data.Add("c134b0307a2d826c708839c2896cb643", new GiftDTO
+            gifts.data.Add("c134b0307a2d826c708839c2896cb643", new GiftDTO
             {
                 id1 = "9250",
                 id2 = "lovelymusic_999",
@@ -2678,7 +2678,7 @@ namespace GiftData
                 name = "Lovely Music",
                 coins = 999
             });
-            giftsTtt.data.Add("c8acfd358c10a7955f765374f690eabb", new GiftDTO
+            gifts.data.Add("c8acfd358c10a7955f765374f690eabb", new GiftDTO
             {
                 id1 = "8769",
                 id2 = "raininggifts_999",
@@ -2688,7 +2688,7 @@ namespace GiftData
             });
             // The 1000-coin tier starts here and runs through 'Dinosaur'. This is the first
             // four-digit price, so suffix length grows from three to four characters here.
-            giftsTtt.data.Add("aab1a692d1d4661993702d91f1cf8420", new GiftDTO
+            gifts.data.Add("aab1a692d1d4661993702d91f1cf8420", new GiftDTO
             {
                 id1 = "5587",
                 id2 = "goldmine_1000",
@@ -2698,7 +2698,7 @@ namespace GiftData
             });
             // id1 6199 and 6200 belong to this entry and the next, while 6198 is the 1-coin
             // 'Travel Plane'. One id step, 999 coins apart.
-            giftsTtt.data.Add("ca64202ae7db56fac63fe6818db06882", new GiftDTO
+            gifts.data.Add("ca64202ae7db56fac63fe6818db06882", new GiftDTO
             {
                 id1 = "6199",
                 id2 = "emailmessage_1000",
@@ -2706,7 +2706,7 @@ namespace GiftData
                 name = "Email Message",
                 coins = 1000
             });
-            giftsTtt.data.Add("5b18c5644447771c6063fe4781f64781", new GiftDTO
+            gifts.data.Add("5b18c5644447771c6063fe4781f64781", new GiftDTO
             {
                 id1 = "6200",
                 id2 = "mirrorbloom_1000",
@@ -2714,7 +2714,7 @@ namespace GiftData
                 name = "Mirror Bloom",
                 coins = 1000
             });
-            giftsTtt.data.Add("dbd5787d545c42bc7f16428c56beaa95", new GiftDTO
+            gifts.data.Add("dbd5787d545c42bc7f16428c56beaa95", new GiftDTO
             {
                 id1 = "6781",
                 id2 = "watermelonlove_1000",
@@ -2722,7 +2722,7 @@ namespace GiftData
                 name = "Watermelon Love",
                 coins = 1000
             });
-            giftsTtt.data.Add("b2d13312a1d889538df3f3fea76cfeab", new GiftDTO
+            gifts.data.Add("b2d13312a1d889538df3f3fea76cfeab", new GiftDTO
             {
                 id1 = "9498",
                 id2 = "bloomingribbons_1000",
@@ -2730,7 +2730,7 @@ namespace GiftData
                 name = "Blooming Ribbons",
                 coins = 1000
             });
-            giftsTtt.data.Add("a3d6ebaa6df03668cbbb10f3b56d31e0", new GiftDTO
+            gifts.data.Add("a3d6ebaa6df03668cbbb10f3b56d31e0", new GiftDTO
             {
                 id1 = "7123",
                 id2 = "shinyairballoon_1000",
@@ -2738,7 +2738,7 @@ namespace GiftData
                 name = "Shiny air balloon",
                 coins = 1000
             });
-            giftsTtt.data.Add("2153acea1dc005f17872e6a8abba1626", new GiftDTO
+            gifts.data.Add("2153acea1dc005f17872e6a8abba1626", new GiftDTO
             {
                 id1 = "5680",
                 id2 = "discoball_1000",
@@ -2746,7 +2746,7 @@ namespace GiftData
                 name = "Disco ball",
                 coins = 1000
             });
-            giftsTtt.data.Add("25ecf8f13a009e7ac42a4b43d535c21c", new GiftDTO
+            gifts.data.Add("25ecf8f13a009e7ac42a4b43d535c21c", new GiftDTO
             {
                 id1 = "5886",
                 id2 = "galaxy_1000",
@@ -2754,7 +2754,7 @@ namespace GiftData
                 name = "Galaxy",
                 coins = 1000
             });
-            giftsTtt.data.Add("b80aca76c929e71b3bd9a0ba18679cff", new GiftDTO
+            gifts.data.Add("b80aca76c929e71b3bd9a0ba18679cff", new GiftDTO
             {
                 id1 = "6842",
                 id2 = "gerrythegiraffe_1000",
@@ -2762,7 +2762,7 @@ namespace GiftData
                 name = "Gerry the Giraffe",
                 coins = 1000
             });
-            giftsTtt.data.Add("4290fd9b7b0f0a36b7c83daf35b141da", new GiftDTO
+            gifts.data.Add("4290fd9b7b0f0a36b7c83daf35b141da", new GiftDTO
             {
                 id1 = "7882",
                 id2 = "drums_1000",
@@ -2770,7 +2770,7 @@ namespace GiftData
                 name = "Drums",
                 coins = 1000
             });
-            giftsTtt.data.Add("08cad4cc4737580aaefd6d091ac2b732", new GiftDTO
+            gifts.data.Add("08cad4cc4737580aaefd6d091ac2b732", new GiftDTO
             {
                 id1 = "8972",
                 id2 = "glowingjellyfish_1000",
@@ -2778,7 +2778,7 @@ namespace GiftData
                 name = "Glowing Jellyfish",
                 coins = 1000
             });
-            giftsTtt.data.Add("6d44c269de72e391f8edb8a18a3b08fb", new GiftDTO
+            gifts.data.Add("6d44c269de72e391f8edb8a18a3b08fb", new GiftDTO
             {
                 id1 = "7924",
                 id2 = "magiccat_1000",
@@ -2786,7 +2786,7 @@ namespace GiftData
                 name = "Magic Cat",
                 coins = 1000
             });
-            giftsTtt.data.Add("7bd8282646bc78357d61e0c651a4bbac", new GiftDTO
+            gifts.data.Add("7bd8282646bc78357d61e0c651a4bbac", new GiftDTO
             {
                 id1 = "9445",
                 id2 = "marigold_1000",
@@ -2797,7 +2797,7 @@ namespace GiftData
             // First of two silver sports car gifts: 'Silver Sports Car' at 1000 under id1 5596,
             // and 'Silver sports car' at 5000 under id1 8433. id2 suffixes '_1000' and '_5000'
             // separate them.
-            giftsTtt.data.Add("2d52f6c38726941819c5de79735cc60b", new GiftDTO
+            gifts.data.Add("2d52f6c38726941819c5de79735cc60b", new GiftDTO
             {
                 id1 = "5596",
                 id2 = "silversportscar_1000",
@@ -2805,7 +2805,7 @@ namespace GiftData
                 name = "Silver Sports Car",
                 coins = 1000
             });
-            giftsTtt.data.Add("ccd7875709b529cd18248e7df2b73881", new GiftDTO
+            gifts.data.Add("ccd7875709b529cd18248e7df2b73881", new GiftDTO
             {
                 id1 = "5684",
                 id2 = "space_1000",
@@ -2813,7 +2813,7 @@ namespace GiftData
                 name = "Space",
                 coins = 1000
             });
-            giftsTtt.data.Add("2d86059b5fe0e0f7ca430f7ccc03834f", new GiftDTO
+            gifts.data.Add("2d86059b5fe0e0f7ca430f7ccc03834f", new GiftDTO
             {
                 id1 = "6996",
                 id2 = "featherflock_1000",
@@ -2821,7 +2821,7 @@ namespace GiftData
                 name = "Feather Flock",
                 coins = 1000
             });
-            giftsTtt.data.Add("c8b079272719b0c55c519d3fdb5d6037", new GiftDTO
+            gifts.data.Add("c8b079272719b0c55c519d3fdb5d6037", new GiftDTO
             {
                 id1 = "8606",
                 id2 = "dinosaur_1000",
@@ -2830,7 +2830,7 @@ namespace GiftData
                 coins = 1000
             });
             // The 1088-coin tier holds two gifts. Its price is 88 above the 1000 tier.
-            giftsTtt.data.Add("a3613269cb62516d919e6a2a7eae3491", new GiftDTO
+            gifts.data.Add("a3613269cb62516d919e6a2a7eae3491", new GiftDTO
             {
                 id1 = "6090",
                 id2 = "fireworks_1088",
@@ -2838,7 +2838,7 @@ namespace GiftData
                 name = "Fireworks",
                 coins = 1088
             });
-            giftsTtt.data.Add("fc8219b2f7b59703e681cec06692abd0", new GiftDTO
+            gifts.data.Add("fc8219b2f7b59703e681cec06692abd0", new GiftDTO
             {
                 id1 = "9681",
                 id2 = "diamondtree_1088",
@@ -2848,7 +2848,7 @@ namespace GiftData
             });
             // The only 1099-coin gift. Its stem 'diamond' is a prefix of 'diamondtree',
             // 'diamondring', 'diamondking' and others.
-            giftsTtt.data.Add("2abe62f98664a5b04305cebc89cedbc1", new GiftDTO
+            gifts.data.Add("2abe62f98664a5b04305cebc89cedbc1", new GiftDTO
             {
                 id1 = "5781",
                 id2 = "diamond_1099",
@@ -2858,7 +2858,7 @@ namespace GiftData
             });
             // The 1200-coin tier starts here with six gifts. The stem 'arcadegame' joins two
             // words.
-            giftsTtt.data.Add("49b01e237ffcc56000b2d538f37859e3", new GiftDTO
+            gifts.data.Add("49b01e237ffcc56000b2d538f37859e3", new GiftDTO
             {
                 id1 = "5876",
                 id2 = "arcadegame_1200",
@@ -2868,7 +2868,7 @@ namespace GiftData
             });
             // 'gingermanparty' starts with 'gingerman', the stem of the 5-coin 'Ginger Man'. A
             // prefix match on 'gingerman' would find both, 1195 coins apart.
-            giftsTtt.data.Add("183df3c0ec024cdc7d5c039e36092aeb", new GiftDTO
+            gifts.data.Add("183df3c0ec024cdc7d5c039e36092aeb", new GiftDTO
             {
                 id1 = "9668",
                 id2 = "gingermanparty_1200",
@@ -2876,7 +2876,7 @@ namespace GiftData
                 name = "Gingerman Party",
                 coins = 1200
             });
-            giftsTtt.data.Add("ccfba6fffe3edb59d545cb4a007e906f", new GiftDTO
+            gifts.data.Add("ccfba6fffe3edb59d545cb4a007e906f", new GiftDTO
             {
                 id1 = "7624",
                 id2 = "takeadrive_1200",
@@ -2884,7 +2884,7 @@ namespace GiftData
                 name = "Take a Drive",
                 coins = 1200
             });
-            giftsTtt.data.Add("e6d40524e0906a133c17d1ebe81fc238", new GiftDTO
+            gifts.data.Add("e6d40524e0906a133c17d1ebe81fc238", new GiftDTO
             {
                 id1 = "8887",
                 id2 = "fountain_1200",
@@ -2892,7 +2892,7 @@ namespace GiftData
                 name = "Fountain",
                 coins = 1200
             });
-            giftsTtt.data.Add("aa028a5e83881f2f7a08a4e024bac7da", new GiftDTO
+            gifts.data.Add("aa028a5e83881f2f7a08a4e024bac7da", new GiftDTO
             {
                 id1 = "8042",
                 id2 = "travelintheus_1200",
@@ -2902,7 +2902,7 @@ namespace GiftData
             });
             // 'Epic GG' becomes 'epicgg_1200', which contains the 1-coin stem 'gg'. Exact id2
             // comparison keeps them apart.
-            giftsTtt.data.Add("27c1e7f541d0447d9aa68ef1675c28c2", new GiftDTO
+            gifts.data.Add("27c1e7f541d0447d9aa68ef1675c28c2", new GiftDTO
             {
                 id1 = "9104",
                 id2 = "epicgg_1200",
@@ -2911,7 +2911,7 @@ namespace GiftData
                 coins = 1200
             });
             // The only 1280-coin gift. It sits between 1200 and 1499.
-            giftsTtt.data.Add("1ebd3ad6ba63093e3cfb3f9a04ee453d", new GiftDTO
+            gifts.data.Add("1ebd3ad6ba63093e3cfb3f9a04ee453d", new GiftDTO
             {
                 id1 = "5797",
                 id2 = "fireflies_1280",
@@ -2920,7 +2920,7 @@ namespace GiftData
                 coins = 1280
             });
             // The only 1499-coin gift; its stem 'tiktokaward' begins with the platform name stem.
-            giftsTtt.data.Add("0c97a1ca18ab081236ace72db9d9d04a", new GiftDTO
+            gifts.data.Add("0c97a1ca18ab081236ace72db9d9d04a", new GiftDTO
             {
                 id1 = "9108",
                 id2 = "tiktokaward_1499",
@@ -2930,7 +2930,7 @@ namespace GiftData
             });
             // The 1500-coin tier starts here and runs through 'Wedding', nine gifts. Three
             // 500-coin gifts, 3 × 500 = 1500, equal one of these.
-            giftsTtt.data.Add("57f7f2dc82c30a6f2a80e7581609ff5f", new GiftDTO
+            gifts.data.Add("57f7f2dc82c30a6f2a80e7581609ff5f", new GiftDTO
             {
                 id1 = "5651",
                 id2 = "garland_1500",
@@ -2938,7 +2938,7 @@ namespace GiftData
                 name = "Garland ",
                 coins = 1500
             });
-            giftsTtt.data.Add("cd2ce0a95c85fffc300174ee0077235b", new GiftDTO
+            gifts.data.Add("cd2ce0a95c85fffc300174ee0077235b", new GiftDTO
             {
                 id1 = "5955",
                 id2 = "champion_1500",
@@ -2946,7 +2946,7 @@ namespace GiftData
                 name = "Champion",
                 coins = 1500
             });
-            giftsTtt.data.Add("120ac848676c0bdf5ae09b85804fca0c", new GiftDTO
+            gifts.data.Add("120ac848676c0bdf5ae09b85804fca0c", new GiftDTO
             {
                 id1 = "7467",
                 id2 = "chasingthedream_1500",
@@ -2954,7 +2954,7 @@ namespace GiftData
                 name = "Chasing the Dream",
                 coins = 1500
             });
-            giftsTtt.data.Add("7b5a11c583241e10588d18e938a889d4", new GiftDTO
+            gifts.data.Add("7b5a11c583241e10588d18e938a889d4", new GiftDTO
             {
                 id1 = "5788",
                 id2 = "floralbloom_1500",
@@ -2962,7 +2962,7 @@ namespace GiftData
                 name = "Floral Bloom",
                 coins = 1500
             });
-            giftsTtt.data.Add("a03d61f1613b8d374e6d4e8438808a60", new GiftDTO
+            gifts.data.Add("a03d61f1613b8d374e6d4e8438808a60", new GiftDTO
             {
                 id1 = "7367",
                 id2 = "diamondring_1500",
@@ -2970,7 +2970,7 @@ namespace GiftData
                 name = "Diamond Ring",
                 coins = 1500
             });
-            giftsTtt.data.Add("a5a13d2c7f5aa047cf7f00a4dec9f87c", new GiftDTO
+            gifts.data.Add("a5a13d2c7f5aa047cf7f00a4dec9f87c", new GiftDTO
             {
                 id1 = "9043",
                 id2 = "pimbear_1500",
@@ -2980,7 +2980,7 @@ namespace GiftData
             });
             // id1 5337 is next to 5338 for the 5000-coin 'Unicorn Fantasy'. Adjacent ids, 3500
             // coins apart.
-            giftsTtt.data.Add("d103149400a98e347d99866317841fa6", new GiftDTO
+            gifts.data.Add("d103149400a98e347d99866317841fa6", new GiftDTO
             {
                 id1 = "5337",
                 id2 = "diamondking_1500",
@@ -2988,7 +2988,7 @@ namespace GiftData
                 name = "Diamond King",
                 coins = 1500
             });
-            giftsTtt.data.Add("54e293a4886ca0370a892be33a2844f5", new GiftDTO
+            gifts.data.Add("54e293a4886ca0370a892be33a2844f5", new GiftDTO
             {
                 id1 = "9118",
                 id2 = "rhinoceroshornbill_1500",
@@ -2996,7 +2996,7 @@ namespace GiftData
                 name = "Rhinoceros Hornbill",
                 coins = 1500
             });
-            giftsTtt.data.Add("3cdc11cd3908724021d39919004a20e6", new GiftDTO
+            gifts.data.Add("3cdc11cd3908724021d39919004a20e6", new GiftDTO
             {
                 id1 = "6414",
                 id2 = "wedding_1500",
@@ -3006,7 +3006,7 @@ namespace GiftData
             });
             // The only 1580-coin gift. Its stem 'shootingstars' ends in 'stars', but it is a
             // separate record from the 39999-coin 'tiktokstars'.
-            giftsTtt.data.Add("c2862817d63dbac8a3b4db962795b146", new GiftDTO
+            gifts.data.Add("c2862817d63dbac8a3b4db962795b146", new GiftDTO
             {
                 id1 = "5753",
                 id2 = "shootingstars_1580",
@@ -3016,7 +3016,7 @@ namespace GiftData
             });
             // The 1599-coin tier has three gifts. Its stem 'asmrstarterkit' begins with 'asmr',
             // like the 10-coin 'asmrtime'.
-            giftsTtt.data.Add("ef46840093f43f81479c3c1352f72e8d", new GiftDTO
+            gifts.data.Add("ef46840093f43f81479c3c1352f72e8d", new GiftDTO
             {
                 id1 = "6185",
                 id2 = "asmrstarterkit_1599",
@@ -3024,7 +3024,7 @@ namespace GiftData
                 name = "ASMR Starter Kit",
                 coins = 1599
             });
-            giftsTtt.data.Add("7d4f02a97f2aed3c073ac4d57edac1a7", new GiftDTO
+            gifts.data.Add("7d4f02a97f2aed3c073ac4d57edac1a7", new GiftDTO
             {
                 id1 = "8307",
                 id2 = "penlight_1599",
@@ -3032,7 +3032,7 @@ namespace GiftData
                 name = "Penlight",
                 coins = 1599
             });
-            giftsTtt.data.Add("58f617be93a2fbfa0227ef7bac546b89", new GiftDTO
+            gifts.data.Add("58f617be93a2fbfa0227ef7bac546b89", new GiftDTO
             {
                 id1 = "9655",
                 id2 = "cooperwithtanghulu_1599",
@@ -3042,7 +3042,7 @@ namespace GiftData
             });
             // Two gifts cost 1799, this and 'Center Stage'. id1 8245 sits near 8243 and 8244 in
             // the 9-coin and 499-coin tiers.
-            giftsTtt.data.Add("7b98006553cbf54e858a530f73c5d716", new GiftDTO
+            gifts.data.Add("7b98006553cbf54e858a530f73c5d716", new GiftDTO
             {
                 id1 = "8245",
                 id2 = "herewego_1799",
@@ -3050,7 +3050,7 @@ namespace GiftData
                 name = "Here We Go",
                 coins = 1799
             });
-            giftsTtt.data.Add("9c58a9df4e2811339c73048468d46bb5", new GiftDTO
+            gifts.data.Add("9c58a9df4e2811339c73048468d46bb5", new GiftDTO
             {
                 id1 = "7879",
                 id2 = "centerstage_1799",
@@ -3059,7 +3059,7 @@ namespace GiftData
                 coins = 1799
             });
             // The only 1800-coin gift, one coin above the 1799 pair.
-            giftsTtt.data.Add("ca97c51650b1548a693679f56c3aaa39", new GiftDTO
+            gifts.data.Add("ca97c51650b1548a693679f56c3aaa39", new GiftDTO
             {
                 id1 = "8277",
                 id2 = "lovedrop_1800",
@@ -3068,7 +3068,7 @@ namespace GiftData
                 coins = 1800
             });
             // The only 1888-coin gift. The next tier, 1999, holds twelve gifts.
-            giftsTtt.data.Add("029ba235cbec17ce276059e1734c0d63", new GiftDTO
+            gifts.data.Add("029ba235cbec17ce276059e1734c0d63", new GiftDTO
             {
                 id1 = "9440",
                 id2 = "speedboat_1888",
@@ -3078,7 +3078,7 @@ namespace GiftData
             });
             // The hyphen in 'Make-up Box' is dropped, giving 'makeupbox'. This entry opens the
             // 1999-coin tier.
-            giftsTtt.data.Add("73d60e063aab9b2535aac42cbcafc988", new GiftDTO
+            gifts.data.Add("73d60e063aab9b2535aac42cbcafc988", new GiftDTO
             {
                 id1 = "6033",
                 id2 = "makeupbox_1999",
@@ -3086,7 +3086,7 @@ namespace GiftData
                 name = "Make-up Box",
                 coins = 1999
             });
-            giftsTtt.data.Add("6cbbe6d58121c30a1015fec5706021ed", new GiftDTO
+            gifts.data.Add("6cbbe6d58121c30a1015fec5706021ed", new GiftDTO
             {
                 id1 = "6348",
                 id2 = "rabbit_1999",
@@ -3094,7 +3094,7 @@ namespace GiftData
                 name = "Rabbit",
                 coins = 1999
             });
-            giftsTtt.data.Add("b3d1ec562128672e86bb7e10c7af3593", new GiftDTO
+            gifts.data.Add("b3d1ec562128672e86bb7e10c7af3593", new GiftDTO
             {
                 id1 = "6789",
                 id2 = "redcarpet_1999",
@@ -3104,7 +3104,7 @@ namespace GiftData
             });
             // First of two 'Gift Box' entries: 1999 under id1 6834 here, 3999 under id1 6835
             // later. The ids are consecutive while the prices differ by 2000.
-            giftsTtt.data.Add("c6f8a79a9f2aa2f06844d6d1585d06be", new GiftDTO
+            gifts.data.Add("c6f8a79a9f2aa2f06844d6d1585d06be", new GiftDTO
             {
                 id1 = "6834",
                 id2 = "giftbox_1999",
@@ -3112,7 +3112,7 @@ namespace GiftData
                 name = "Gift Box",
                 coins = 1999
             });
-            giftsTtt.data.Add("675b36673a8bc29db06cbd6538c7fe40", new GiftDTO
+            gifts.data.Add("675b36673a8bc29db06cbd6538c7fe40", new GiftDTO
             {
                 id1 = "6862",
                 id2 = "cooperflieshome_1999",
@@ -3120,7 +3120,7 @@ namespace GiftData
                 name = "Cooper Flies Home",
                 coins = 1999
             });
-            giftsTtt.data.Add("5f77eea8e1a753c718a3ff223e8455b5", new GiftDTO
+            gifts.data.Add("5f77eea8e1a753c718a3ff223e8455b5", new GiftDTO
             {
                 id1 = "7529",
                 id2 = "mysteryfirework_1999",
@@ -3128,7 +3128,7 @@ namespace GiftData
                 name = "Mystery Firework",
                 coins = 1999
             });
-            giftsTtt.data.Add("8f4414850126be1dc7ea87ca06d5665e", new GiftDTO
+            gifts.data.Add("8f4414850126be1dc7ea87ca06d5665e", new GiftDTO
             {
                 id1 = "9244",
                 id2 = "fallcandle_1999",
@@ -3136,7 +3136,7 @@ namespace GiftData
                 name = "Fall Candle",
                 coins = 1999
             });
-            giftsTtt.data.Add("99bbc455974e712b4bd293d2dec6d8f7", new GiftDTO
+            gifts.data.Add("99bbc455974e712b4bd293d2dec6d8f7", new GiftDTO
             {
                 id1 = "6320",
                 id2 = "staradventures_1999",
@@ -3144,7 +3144,7 @@ namespace GiftData
                 name = "Star Adventures",
                 coins = 1999
             });
-            giftsTtt.data.Add("6e51c7f630df143a9ae44ac2a5e0b88e", new GiftDTO
+            gifts.data.Add("6e51c7f630df143a9ae44ac2a5e0b88e", new GiftDTO
             {
                 id1 = "6327",
                 id2 = "airship_1999",
@@ -3152,7 +3152,7 @@ namespace GiftData
                 name = "Airship",
                 coins = 1999
             });
-            giftsTtt.data.Add("46691d8654b72620896955793153e2ad", new GiftDTO
+            gifts.data.Add("46691d8654b72620896955793153e2ad", new GiftDTO
             {
                 id1 = "6562",
                 id2 = "letusdance_1999",
@@ -3162,7 +3162,7 @@ namespace GiftData
             });
             // The second balloon, 'Hot air balloon', costs 1999, exactly 1000 more than the
             // 999-coin 'Hot Air Balloon'. Only case in the name and the id2 suffix differ.
-            giftsTtt.data.Add("cba03b9b3ede4477662b54bf2d0d3be7", new GiftDTO
+            gifts.data.Add("cba03b9b3ede4477662b54bf2d0d3be7", new GiftDTO
             {
                 id1 = "9266",
                 id2 = "hotairballoon_1999",
@@ -3170,7 +3170,7 @@ namespace GiftData
                 name = "Hot air balloon",
                 coins = 1999
             });
-            giftsTtt.data.Add("8784407c3747fa2b5360f12bde2b1c76", new GiftDTO
+            gifts.data.Add("8784407c3747fa2b5360f12bde2b1c76", new GiftDTO
             {
                 id1 = "6307",
                 id2 = "supercake_1999",
@@ -3180,7 +3180,7 @@ namespace GiftData
             });
             // The 2000-coin tier starts here with five gifts. id1 7377 has no link to 7525 in the
             // next entry beyond sharing the tier.
-            giftsTtt.data.Add("ab2492777fcb1fb393f38e991a6b27b5", new GiftDTO
+            gifts.data.Add("ab2492777fcb1fb393f38e991a6b27b5", new GiftDTO
             {
                 id1 = "7377",
                 id2 = "christmasmarket_2000",
@@ -3188,7 +3188,7 @@ namespace GiftData
                 name = "Christmas Market",
                 coins = 2000
             });
-            giftsTtt.data.Add("74d869dc66166eeaa0d6c2ca07d0a0e1", new GiftDTO
+            gifts.data.Add("74d869dc66166eeaa0d6c2ca07d0a0e1", new GiftDTO
             {
                 id1 = "7525",
                 id2 = "christmascarousel_2000",
@@ -3196,7 +3196,7 @@ namespace GiftData
                 name = "Christmas Carousel",
                 coins = 2000
             });
-            giftsTtt.data.Add("6a28e1e6518b4e2b7df9a1805dc7f50b", new GiftDTO
+            gifts.data.Add("6a28e1e6518b4e2b7df9a1805dc7f50b", new GiftDTO
             {
                 id1 = "6417",
                 id2 = "club_2000",
@@ -3204,7 +3204,7 @@ namespace GiftData
                 name = "Club",
                 coins = 2000
             });
-            giftsTtt.data.Add("0f5d7ee4e14e6d06da42996e3b1f2b99", new GiftDTO
+            gifts.data.Add("0f5d7ee4e14e6d06da42996e3b1f2b99", new GiftDTO
             {
                 id1 = "9154",
                 id2 = "babydragon_2000",
@@ -3212,7 +3212,7 @@ namespace GiftData
                 name = "Baby Dragon",
                 coins = 2000
             });
-            giftsTtt.data.Add("1a6135dc555a7522e68468f996902b68", new GiftDTO
+            gifts.data.Add("1a6135dc555a7522e68468f996902b68", new GiftDTO
             {
                 id1 = "9678",
                 id2 = "holidaycarousel_2000",
@@ -3222,7 +3222,7 @@ namespace GiftData
             });
             // The price equals the digits used in other names, 2024, and the id2
             // 'sparklingcountdown_2024' ends with it. Its id1 is 9644.
-            giftsTtt.data.Add("65007cacaee674a43f524d7dbfb264b2", new GiftDTO
+            gifts.data.Add("65007cacaee674a43f524d7dbfb264b2", new GiftDTO
             {
                 id1 = "9644",
                 id2 = "sparklingcountdown_2024",
@@ -3232,7 +3232,7 @@ namespace GiftData
             });
             // Here both ends of id2 are numbers: '2024countdown_2024'. The price is the part after
             // the last underscore, so splitting at the last underscore still gives 2024.
-            giftsTtt.data.Add("82727d90b3126f0934f460524580652a", new GiftDTO
+            gifts.data.Add("82727d90b3126f0934f460524580652a", new GiftDTO
             {
                 id1 = "9641",
                 id2 = "2024countdown_2024",
@@ -3241,7 +3241,7 @@ namespace GiftData
                 coins = 2024
             });
             // The only 2150-coin gift. It sits 126 coins above the 2024 tier.
-            giftsTtt.data.Add("a47c2d5672947f010c0cd4c9cf5fd486", new GiftDTO
+            gifts.data.Add("a47c2d5672947f010c0cd4c9cf5fd486", new GiftDTO
             {
                 id1 = "6820",
                 id2 = "whalediving_2150",
@@ -3250,7 +3250,7 @@ namespace GiftData
                 coins = 2150
             });
             // The only 2199-coin gift, one below the 2200 tier.
-            giftsTtt.data.Add("92c4cd5ee9c6f8f85b85c0cc051a6121", new GiftDTO
+            gifts.data.Add("92c4cd5ee9c6f8f85b85c0cc051a6121", new GiftDTO
             {
                 id1 = "8761",
                 id2 = "lemonade_2199",
@@ -3260,7 +3260,7 @@ namespace GiftData
             });
             // The 2200-coin tier holds two gifts. This name uses U+2019, which id2
             // 'santashouse_2200' leaves out.
-            giftsTtt.data.Add("dc34cc145d6dd97f64004716a314b5c7", new GiftDTO
+            gifts.data.Add("dc34cc145d6dd97f64004716a314b5c7", new GiftDTO
             {
                 id1 = "9753",
                 id2 = "santashouse_2200",
@@ -3268,7 +3268,7 @@ namespace GiftData
                 name = "Santa’s House",
                 coins = 2200
             });
-            giftsTtt.data.Add("8e08802ea38e31286cb38684b9189189", new GiftDTO
+            gifts.data.Add("8e08802ea38e31286cb38684b9189189", new GiftDTO
             {
                 id1 = "8759",
                 id2 = "happybaras_2200",
@@ -3277,7 +3277,7 @@ namespace GiftData
                 coins = 2200
             });
             // The only 2399-coin gift. The stem 'snowplough' joins two words.
-            giftsTtt.data.Add("acca600d704158fe14f93fce7bbdc295", new GiftDTO
+            gifts.data.Add("acca600d704158fe14f93fce7bbdc295", new GiftDTO
             {
                 id1 = "7289",
                 id2 = "snowplough_2399",
@@ -3286,7 +3286,7 @@ namespace GiftData
                 coins = 2399
             });
             // The only 2499-coin gift, one coin below the 2500 tier that follows.
-            giftsTtt.data.Add("9b1a07786b9dd6cb81de3a95bdd69107", new GiftDTO
+            gifts.data.Add("9b1a07786b9dd6cb81de3a95bdd69107", new GiftDTO
             {
                 id1 = "9718",
                 id2 = "max_2499",
@@ -3295,7 +3295,7 @@ namespace GiftData
                 coins = 2499
             });
             // Two gifts cost 2500. id1 5345 sits near 5337 and 5338 from the 1500 and 5000 tiers.
-            giftsTtt.data.Add("1d1c5d32cf1c02409975cdb533e96ba7", new GiftDTO
+            gifts.data.Add("1d1c5d32cf1c02409975cdb533e96ba7", new GiftDTO
             {
                 id1 = "5345",
                 id2 = "elephant_2500",
@@ -3305,7 +3305,7 @@ namespace GiftData
             });
             // The hyphen in 'Orang-utan' is dropped, giving 'orangutan'. Only letters and digits
             // survive.
-            giftsTtt.data.Add("1dac73c83b15bd5013d09f303acc765f", new GiftDTO
+            gifts.data.Add("1dac73c83b15bd5013d09f303acc765f", new GiftDTO
             {
                 id1 = "5516",
                 id2 = "orangutan_2500",
@@ -3314,7 +3314,7 @@ namespace GiftData
                 coins = 2500
             });
             // The only 2599-coin gift, 99 above the 2500 tier.
-            giftsTtt.data.Add("e9d399bd4ec60c2001ab5ab0192d8084", new GiftDTO
+            gifts.data.Add("e9d399bd4ec60c2001ab5ab0192d8084", new GiftDTO
             {
                 id1 = "6263",
                 id2 = "magicstage_2599",
@@ -3323,7 +3323,7 @@ namespace GiftData
                 coins = 2599
             });
             // Two gifts cost 2888. The stem 'cupid' is a prefix of 'cupidsbow', the 99-coin gift.
-            giftsTtt.data.Add("481a34b4056d051c9d507e4e001ea2c6", new GiftDTO
+            gifts.data.Add("481a34b4056d051c9d507e4e001ea2c6", new GiftDTO
             {
                 id1 = "5236",
                 id2 = "cupid_2888",
@@ -3331,7 +3331,7 @@ namespace GiftData
                 name = "Cupid",
                 coins = 2888
             });
-            giftsTtt.data.Add("f6fdcf250a1a45040a5a2ba51851c364", new GiftDTO
+            gifts.data.Add("f6fdcf250a1a45040a5a2ba51851c364", new GiftDTO
             {
                 id1 = "7880",
                 id2 = "concert_2888",
@@ -3341,7 +3341,7 @@ namespace GiftData
             });
             // Second 'Motorcycle', 2988 coins, against 499 for the first. The difference is 2489
             // coins.
-            giftsTtt.data.Add("22ec9e38e0ebc5c4bcac0c5a4638a96d", new GiftDTO
+            gifts.data.Add("22ec9e38e0ebc5c4bcac0c5a4638a96d", new GiftDTO
             {
                 id1 = "5765",
                 id2 = "motorcycle_2988",
@@ -3349,7 +3349,7 @@ namespace GiftData
                 name = "Motorcycle",
                 coins = 2988
             });
-            giftsTtt.data.Add("4bbf5c030973954228f07bdbcce65b62", new GiftDTO
+            gifts.data.Add("4bbf5c030973954228f07bdbcce65b62", new GiftDTO
             {
                 id1 = "8849",
                 id2 = "pinkdream_2988",
@@ -3357,7 +3357,7 @@ namespace GiftData
                 name = "Pink Dream",
                 coins = 2988
             });
-            giftsTtt.data.Add("167751f09a393f5492b45368067cc50b", new GiftDTO
+            gifts.data.Add("167751f09a393f5492b45368067cc50b", new GiftDTO
             {
                 id1 = "9280",
                 id2 = "bobotheclownfish_2988",
@@ -3366,7 +3366,7 @@ namespace GiftData
                 coins = 2988
             });
             // Two gifts cost 2999. One of these is one coin short of 3000.
-            giftsTtt.data.Add("beba1f3f209abd3806645fa1c4a7b390", new GiftDTO
+            gifts.data.Add("beba1f3f209abd3806645fa1c4a7b390", new GiftDTO
             {
                 id1 = "9468",
                 id2 = "rhythmicbear_2999",
@@ -3374,7 +3374,7 @@ namespace GiftData
                 name = "Rhythmic Bear",
                 coins = 2999
             });
-            giftsTtt.data.Add("2f8b8aa1af6361dab1da5d2b4a3e1ff3", new GiftDTO
+            gifts.data.Add("2f8b8aa1af6361dab1da5d2b4a3e1ff3", new GiftDTO
             {
                 id1 = "6431",
                 id2 = "beachday_2999",
@@ -3384,7 +3384,7 @@ namespace GiftData
             });
             // The 3000-coin tier starts here with five gifts. Six 500-coin gifts, 6 × 500 = 3000,
             // match one of these.
-            giftsTtt.data.Add("09a571de78f7d64e0a9d28c91440e21f", new GiftDTO
+            gifts.data.Add("09a571de78f7d64e0a9d28c91440e21f", new GiftDTO
             {
                 id1 = "5652",
                 id2 = "ferriswheel_3000",
@@ -3392,7 +3392,7 @@ namespace GiftData
                 name = "Ferris Wheel",
                 coins = 3000
             });
-            giftsTtt.data.Add("a0cc42faa6ce531a25e6cb6303d1d52d", new GiftDTO
+            gifts.data.Add("a0cc42faa6ce531a25e6cb6303d1d52d", new GiftDTO
             {
                 id1 = "6563",
                 id2 = "meteorshower_3000",
@@ -3400,7 +3400,7 @@ namespace GiftData
                 name = "Meteor Shower",
                 coins = 3000
             });
-            giftsTtt.data.Add("01aec079737306e1a4dd84bf577349f6", new GiftDTO
+            gifts.data.Add("01aec079737306e1a4dd84bf577349f6", new GiftDTO
             {
                 id1 = "9499",
                 id2 = "goldenparty_3000",
@@ -3408,7 +3408,7 @@ namespace GiftData
                 name = "Golden Party",
                 coins = 3000
             });
-            giftsTtt.data.Add("8fd985eece491f8e7780be5d46130222", new GiftDTO
+            gifts.data.Add("8fd985eece491f8e7780be5d46130222", new GiftDTO
             {
                 id1 = "8086",
                 id2 = "cardrifting_3000",
@@ -3416,7 +3416,7 @@ namespace GiftData
                 name = "Car Drifting",
                 coins = 3000
             });
-            giftsTtt.data.Add("f4cdcd2c6b633db3854ede8c48000988", new GiftDTO
+            gifts.data.Add("f4cdcd2c6b633db3854ede8c48000988", new GiftDTO
             {
                 id1 = "8188",
                 id2 = "dancingbears_3000",
@@ -3426,7 +3426,7 @@ namespace GiftData
             });
             // The 3999-coin tier starts here. Sakura Train and Spring train share the ending
             // 'train' in id2.
-            giftsTtt.data.Add("46d71af12ce21a7ddafaecd0c0db4114", new GiftDTO
+            gifts.data.Add("46d71af12ce21a7ddafaecd0c0db4114", new GiftDTO
             {
                 id1 = "6244",
                 id2 = "sakuratrain_3999",
@@ -3436,7 +3436,7 @@ namespace GiftData
             });
             // Second 'Gift Box', 3999 coins. One of each 'Gift Box' totals 1999 + 3999 = 5998
             // coins.
-            giftsTtt.data.Add("70d1b93a3e98c9c15a409468c4a6e3b4", new GiftDTO
+            gifts.data.Add("70d1b93a3e98c9c15a409468c4a6e3b4", new GiftDTO
             {
                 id1 = "6835",
                 id2 = "giftbox_3999",
@@ -3444,7 +3444,7 @@ namespace GiftData
                 name = "Gift Box",
                 coins = 3999
             });
-            giftsTtt.data.Add("925931b76983dc0bb9b98c7c764cf311", new GiftDTO
+            gifts.data.Add("925931b76983dc0bb9b98c7c764cf311", new GiftDTO
             {
                 id1 = "8253",
                 id2 = "springtrain_3999",
@@ -3452,7 +3452,7 @@ namespace GiftData
                 name = "Spring train",
                 coins = 3999
             });
-            giftsTtt.data.Add("34901a8de4c5ba2efd47db0860030497", new GiftDTO
+            gifts.data.Add("34901a8de4c5ba2efd47db0860030497", new GiftDTO
             {
                 id1 = "6908",
                 id2 = "candyparty_3999",
@@ -3460,7 +3460,7 @@ namespace GiftData
                 name = "Candy Party",
                 coins = 3999
             });
-            giftsTtt.data.Add("5969187bd5ef5f57fdb62c965ef43eb0", new GiftDTO
+            gifts.data.Add("5969187bd5ef5f57fdb62c965ef43eb0", new GiftDTO
             {
                 id1 = "8499",
                 id2 = "giant_3999",
@@ -3469,7 +3469,7 @@ namespace GiftData
                 coins = 3999
             });
             // Two gifts cost 4000, one coin above the 3999 tier.
-            giftsTtt.data.Add("87243d846fa93ffe24923d98559713d0", new GiftDTO
+            gifts.data.Add("87243d846fa93ffe24923d98559713d0", new GiftDTO
             {
                 id1 = "6148",
                 id2 = "floweroverflow_4000",
@@ -3477,7 +3477,7 @@ namespace GiftData
                 name = "Flower Overflow",
                 coins = 4000
             });
-            giftsTtt.data.Add("5c053ab69d3401af37412fb9de2f2ba7", new GiftDTO
+            gifts.data.Add("5c053ab69d3401af37412fb9de2f2ba7", new GiftDTO
             {
                 id1 = "6506",
                 id2 = "islandoflove_4000",
@@ -3487,7 +3487,7 @@ namespace GiftData
             });
             // The 4088-coin tier holds three gifts. The 4088 suffix is four digits, like all tiers
             // up to 9999.
-            giftsTtt.data.Add("04fdc7af7e1d2d78bc446d78bd487b1a", new GiftDTO
+            gifts.data.Add("04fdc7af7e1d2d78bc446d78bd487b1a", new GiftDTO
             {
                 id1 = "9532",
                 id2 = "shinebright_4088",
@@ -3495,7 +3495,7 @@ namespace GiftData
                 name = "Shine Bright",
                 coins = 4088
             });
-            giftsTtt.data.Add("cb3281c3bf4d0b403088bde6cbf0c4ec", new GiftDTO
+            gifts.data.Add("cb3281c3bf4d0b403088bde6cbf0c4ec", new GiftDTO
             {
                 id1 = "8671",
                 id2 = "knight_4088",
@@ -3503,7 +3503,7 @@ namespace GiftData
                 name = "Knight",
                 coins = 4088
             });
-            giftsTtt.data.Add("76341a5256db268565a598dd15218980", new GiftDTO
+            gifts.data.Add("76341a5256db268565a598dd15218980", new GiftDTO
             {
                 id1 = "8771",
                 id2 = "superstar_4088",
@@ -3512,7 +3512,7 @@ namespace GiftData
                 coins = 4088
             });
             // The 4888-coin tier holds four gifts, ending with 'Dynamic Music'.
-            giftsTtt.data.Add("416d4f72a2c167712c4d54fd5d2b77a9", new GiftDTO
+            gifts.data.Add("416d4f72a2c167712c4d54fd5d2b77a9", new GiftDTO
             {
                 id1 = "5767",
                 id2 = "privatejet_4888",
@@ -3520,7 +3520,7 @@ namespace GiftData
                 name = "Private Jet",
                 coins = 4888
             });
-            giftsTtt.data.Add("ac97799953564d4cec70fc6924791fb2", new GiftDTO
+            gifts.data.Add("ac97799953564d4cec70fc6924791fb2", new GiftDTO
             {
                 id1 = "6646",
                 id2 = "leonthekitten_4888",
@@ -3528,7 +3528,7 @@ namespace GiftData
                 name = "Leon the Kitten",
                 coins = 4888
             });
-            giftsTtt.data.Add("8d038c8e0bfed9c56ea07745c77bd748", new GiftDTO
+            gifts.data.Add("8d038c8e0bfed9c56ea07745c77bd748", new GiftDTO
             {
                 id1 = "7124",
                 id2 = "signaturejet_4888",
@@ -3536,7 +3536,7 @@ namespace GiftData
                 name = "Signature Jet",
                 coins = 4888
             });
-            giftsTtt.data.Add("5a21cde70e096c7cccb7f1b568c0bd3f", new GiftDTO
+            gifts.data.Add("5a21cde70e096c7cccb7f1b568c0bd3f", new GiftDTO
             {
                 id1 = "9235",
                 id2 = "dynamicmusic_4888",
@@ -3545,7 +3545,7 @@ namespace GiftData
                 coins = 4888
             });
             // The only 4999-coin gift, one below the 5000 tier.
-            giftsTtt.data.Add("acf86afaec29dd588c6166f383956d0c", new GiftDTO
+            gifts.data.Add("acf86afaec29dd588c6166f383956d0c", new GiftDTO
             {
                 id1 = "5938",
                 id2 = "poolparty_4999",
@@ -3555,7 +3555,7 @@ namespace GiftData
             });
             // The 5000-coin tier starts here and runs through 'Beach Hut', twelve gifts. Five
             // 1000-coin gifts, 5 × 1000 = 5000, equal one of these.
-            giftsTtt.data.Add("f0322c6cbc3a84a106c29ff2f3dec4a1", new GiftDTO
+            gifts.data.Add("f0322c6cbc3a84a106c29ff2f3dec4a1", new GiftDTO
             {
                 id1 = "5338",
                 id2 = "unicornfantasy_5000",
@@ -3563,7 +3563,7 @@ namespace GiftData
                 name = "Unicorn Fantasy",
                 coins = 5000
             });
-            giftsTtt.data.Add("d2cf04f4184ffd218c7c575b8a9d56e4", new GiftDTO
+            gifts.data.Add("d2cf04f4184ffd218c7c575b8a9d56e4", new GiftDTO
             {
                 id1 = "9500",
                 id2 = "flyingjets_5000",
@@ -3571,7 +3571,7 @@ namespace GiftData
                 name = "Flying Jets",
                 coins = 5000
             });
-            giftsTtt.data.Add("609863039d9661a9f18c7c8deb80de18", new GiftDTO
+            gifts.data.Add("609863039d9661a9f18c7c8deb80de18", new GiftDTO
             {
                 id1 = "9241",
                 id2 = "autumnfarm_5000",
@@ -3581,7 +3581,7 @@ namespace GiftData
             });
             // The ampersand and spaces in 'Mimi & Fifi' are dropped, giving the stem 'mimififi'.
             // Symbols are treated like punctuation.
-            giftsTtt.data.Add("67094bf9054a5b1a1a88bea00b3e94ac", new GiftDTO
+            gifts.data.Add("67094bf9054a5b1a1a88bea00b3e94ac", new GiftDTO
             {
                 id1 = "9672",
                 id2 = "mimififi_5000",
@@ -3589,7 +3589,7 @@ namespace GiftData
                 name = "Mimi & Fifi",
                 coins = 5000
             });
-            giftsTtt.data.Add("d54c9b6e2d4ec9509dc400619e74b302", new GiftDTO
+            gifts.data.Add("d54c9b6e2d4ec9509dc400619e74b302", new GiftDTO
             {
                 id1 = "6802",
                 id2 = "ellietheelephant_5000",
@@ -3597,7 +3597,7 @@ namespace GiftData
                 name = "Ellie the Elephant",
                 coins = 5000
             });
-            giftsTtt.data.Add("6ceed936e1499355c226d547eb758427", new GiftDTO
+            gifts.data.Add("6ceed936e1499355c226d547eb758427", new GiftDTO
             {
                 id1 = "8344",
                 id2 = "birdwhisperer_5000",
@@ -3607,7 +3607,7 @@ namespace GiftData
             });
             // Second silver sports car, 5000 coins, five times the 1000-coin 'Silver Sports Car'.
             // The name differs only in the case of two letters.
-            giftsTtt.data.Add("66229aa4111999e4b59a063b46a7309f", new GiftDTO
+            gifts.data.Add("66229aa4111999e4b59a063b46a7309f", new GiftDTO
             {
                 id1 = "8433",
                 id2 = "silversportscar_5000",
@@ -3615,7 +3615,7 @@ namespace GiftData
                 name = "Silver sports car",
                 coins = 5000
             });
-            giftsTtt.data.Add("6e2394c1106bfa1fa5c94aaf4913195b", new GiftDTO
+            gifts.data.Add("6e2394c1106bfa1fa5c94aaf4913195b", new GiftDTO
             {
                 id1 = "8988",
                 id2 = "djalien_5000",
@@ -3623,7 +3623,7 @@ namespace GiftData
                 name = "DJ Alien",
                 coins = 5000
             });
-            giftsTtt.data.Add("0ffc65d44db0f27dd6323d2de8eb988b", new GiftDTO
+            gifts.data.Add("0ffc65d44db0f27dd6323d2de8eb988b", new GiftDTO
             {
                 id1 = "8778",
                 id2 = "wolf_5000",
@@ -3631,7 +3631,7 @@ namespace GiftData
                 name = "Wolf",
                 coins = 5000
             });
-            giftsTtt.data.Add("469decdb2e7b8d6ed7ed60756d1ed3f3", new GiftDTO
+            gifts.data.Add("469decdb2e7b8d6ed7ed60756d1ed3f3", new GiftDTO
             {
                 id1 = "8432",
                 id2 = "draco_5000",
@@ -3639,7 +3639,7 @@ namespace GiftData
                 name = "Draco",
                 coins = 5000
             });
-            giftsTtt.data.Add("f1dec8c7f30e40131c8803e6065e1224", new GiftDTO
+            gifts.data.Add("f1dec8c7f30e40131c8803e6065e1224", new GiftDTO
             {
                 id1 = "7156",
                 id2 = "wandathewitch_5000",
@@ -3647,7 +3647,7 @@ namespace GiftData
                 name = "Wanda the Witch",
                 coins = 5000
             });
-            giftsTtt.data.Add("91f35f7051d93327eee3c92400a54c40", new GiftDTO
+            gifts.data.Add("91f35f7051d93327eee3c92400a54c40", new GiftDTO
             {
                 id1 = "8824",
                 id2 = "beachhut_5000",
@@ -3656,7 +3656,7 @@ namespace GiftData
                 coins = 5000
             });
             // The only 5499-coin gift. It sits 499 above the 5000 tier.
-            giftsTtt.data.Add("6388f880fc6d64f7000d4549a06e9bbc", new GiftDTO
+            gifts.data.Add("6388f880fc6d64f7000d4549a06e9bbc", new GiftDTO
             {
                 id1 = "7652",
                 id2 = "liondance_5499",
@@ -3665,7 +3665,7 @@ namespace GiftData
                 coins = 5499
             });
             // The only 5999-coin gift, with U+2019 in the name and none in id2.
-            giftsTtt.data.Add("c1f485f03cda281273318216f4281ebd", new GiftDTO
+            gifts.data.Add("c1f485f03cda281273318216f4281ebd", new GiftDTO
             {
                 id1 = "9754",
                 id2 = "santasexpress_5999",
@@ -3675,7 +3675,7 @@ namespace GiftData
             });
             // The only 6000-coin gift, id1 9281, next to 9280 for the 2988-coin 'Bobo the
             // Clownfish'.
-            giftsTtt.data.Add("3c0642953e0f2f0e1cf028ac40ffdcdf", new GiftDTO
+            gifts.data.Add("3c0642953e0f2f0e1cf028ac40ffdcdf", new GiftDTO
             {
                 id1 = "9281",
                 id2 = "lightningstorm_6000",
@@ -3685,7 +3685,7 @@ namespace GiftData
             });
             // The only 6599-coin gift. Its stem 'lilitheleopard' has nothing in common with the
             // 15000-coin 'leopard' except the ending.
-            giftsTtt.data.Add("a95754c5e29fc885f408790f1f3cc1f6", new GiftDTO
+            gifts.data.Add("a95754c5e29fc885f408790f1f3cc1f6", new GiftDTO
             {
                 id1 = "9467",
                 id2 = "lilitheleopard_6599",
@@ -3694,7 +3694,7 @@ namespace GiftData
                 coins = 6599
             });
             // The 6999-coin tier holds three gifts. Three of these total 3 × 6999 = 20997 coins.
-            giftsTtt.data.Add("4d8db19df44648f659e01ae66c780a39", new GiftDTO
+            gifts.data.Add("4d8db19df44648f659e01ae66c780a39", new GiftDTO
             {
                 id1 = "6790",
                 id2 = "celebrationtime_6999",
@@ -3702,7 +3702,7 @@ namespace GiftData
                 name = "Celebration Time",
                 coins = 6999
             });
-            giftsTtt.data.Add("cb7e2b33eb3f79d347ff7eb107e34810", new GiftDTO
+            gifts.data.Add("cb7e2b33eb3f79d347ff7eb107e34810", new GiftDTO
             {
                 id1 = "8247",
                 id2 = "happyparty_6999",
@@ -3710,7 +3710,7 @@ namespace GiftData
                 name = "Happy Party",
                 coins = 6999
             });
-            giftsTtt.data.Add("bfb29e41710affcb6fc4bda5de6af5aa", new GiftDTO
+            gifts.data.Add("bfb29e41710affcb6fc4bda5de6af5aa", new GiftDTO
             {
                 id1 = "9095",
                 id2 = "birthdayparty_6999",
@@ -3719,7 +3719,7 @@ namespace GiftData
                 coins = 6999
             });
             // The 7000-coin tier holds three gifts, one coin above the 6999 tier.
-            giftsTtt.data.Add("4c0cf1d13748b3c219d50c74374014e7", new GiftDTO
+            gifts.data.Add("4c0cf1d13748b3c219d50c74374014e7", new GiftDTO
             {
                 id1 = "6089",
                 id2 = "sportscar_7000",
@@ -3727,7 +3727,7 @@ namespace GiftData
                 name = "Sports Car",
                 coins = 7000
             });
-            giftsTtt.data.Add("8da0c963cc11eaaf811d2a1f920d852e", new GiftDTO
+            gifts.data.Add("8da0c963cc11eaaf811d2a1f920d852e", new GiftDTO
             {
                 id1 = "6741",
                 id2 = "gorgeoustrophy_7000",
@@ -3735,7 +3735,7 @@ namespace GiftData
                 name = "Gorgeous Trophy",
                 coins = 7000
             });
-            giftsTtt.data.Add("50c6bfe11e2f90acd111f013831cd790", new GiftDTO
+            gifts.data.Add("50c6bfe11e2f90acd111f013831cd790", new GiftDTO
             {
                 id1 = "7632",
                 id2 = "partybus_7000",
@@ -3744,7 +3744,7 @@ namespace GiftData
                 coins = 7000
             });
             // Two gifts cost 7999. Their id1 values, 8420 and 8104, are in no order.
-            giftsTtt.data.Add("7e68cfff38cf2f91f463e06f25744ddd", new GiftDTO
+            gifts.data.Add("7e68cfff38cf2f91f463e06f25744ddd", new GiftDTO
             {
                 id1 = "8420",
                 id2 = "starthrone_7999",
@@ -3752,7 +3752,7 @@ namespace GiftData
                 name = "Star Throne",
                 coins = 7999
             });
-            giftsTtt.data.Add("7584abcec9ef4b56f7234e46e8acd0b6", new GiftDTO
+            gifts.data.Add("7584abcec9ef4b56f7234e46e8acd0b6", new GiftDTO
             {
                 id1 = "8104",
                 id2 = "monstertruck_7999",
@@ -3761,7 +3761,7 @@ namespace GiftData
                 coins = 7999
             });
             // The only 9000-coin gift. The tiers skip from 7999 to 9000.
-            giftsTtt.data.Add("23833390e0f90a9dcbb082f894c58bab", new GiftDTO
+            gifts.data.Add("23833390e0f90a9dcbb082f894c58bab", new GiftDTO
             {
                 id1 = "9486",
                 id2 = "saxophone_9000",
@@ -3770,7 +3770,7 @@ namespace GiftData
                 coins = 9000
             });
             // The only 9699-coin gift. 'leonandlili' shares its start with 'leonandlion' at 34000.
-            giftsTtt.data.Add("804a595df8ed34f41d89b3973e91208a", new GiftDTO
+            gifts.data.Add("804a595df8ed34f41d89b3973e91208a", new GiftDTO
             {
                 id1 = "8916",
                 id2 = "leonandlili_9699",
@@ -3780,7 +3780,7 @@ namespace GiftData
             });
             // The only 9999-coin gift, the last four-digit price. The name's U+2019 and '!' are
             // both dropped from id2.
-            giftsTtt.data.Add("d419358494f1a314c8a059dfa436b52f", new GiftDTO
+            gifts.data.Add("d419358494f1a314c8a059dfa436b52f", new GiftDTO
             {
                 id1 = "9669",
                 id2 = "santashere_9999",
@@ -3791,7 +3791,7 @@ namespace GiftData
             // The 10000-coin tier starts here, the first five-digit price, so id2 suffixes grow to
             // five characters. Code must read the suffix up to the end of id2 rather than a fixed
             // number of characters.
-            giftsTtt.data.Add("9a23e6a0083bf1a208c852bdb493cf2b", new GiftDTO
+            gifts.data.Add("9a23e6a0083bf1a208c852bdb493cf2b", new GiftDTO
             {
                 id1 = "6149",
                 id2 = "interstellar_10000",
@@ -3799,7 +3799,7 @@ namespace GiftData
                 name = "Interstellar",
                 coins = 10000
             });
-            giftsTtt.data.Add("4b64a73f7b497c52e24317b7321f9493", new GiftDTO
+            gifts.data.Add("4b64a73f7b497c52e24317b7321f9493", new GiftDTO
             {
                 id1 = "6203",
                 id2 = "sunsetspeedway_10000",
@@ -3807,7 +3807,7 @@ namespace GiftData
                 name = "Sunset Speedway",
                 coins = 10000
             });
-            giftsTtt.data.Add("e9087796b5fa149705249212e0504eee", new GiftDTO
+            gifts.data.Add("e9087796b5fa149705249212e0504eee", new GiftDTO
             {
                 id1 = "7510",
                 id2 = "lightson_10000",
@@ -3815,7 +3815,7 @@ namespace GiftData
                 name = "Lights On",
                 coins = 10000
             });
-            giftsTtt.data.Add("8c71395e18c80e215fb1f27665fab4fc", new GiftDTO
+            gifts.data.Add("8c71395e18c80e215fb1f27665fab4fc", new GiftDTO
             {
                 id1 = "7071",
                 id2 = "festivalflags_10000",
@@ -3823,7 +3823,7 @@ namespace GiftData
                 name = "Festival Flags ",
                 coins = 10000
             });
-            giftsTtt.data.Add("5bec8321600ff45d4e56bf4c98b9e7e1", new GiftDTO
+            gifts.data.Add("5bec8321600ff45d4e56bf4c98b9e7e1", new GiftDTO
             {
                 id1 = "8417",
                 id2 = "octopus_10000",
@@ -3832,7 +3832,7 @@ namespace GiftData
                 coins = 10000
             });
             // The only 10999-coin gift. It sits 999 above the 10000 tier.
-            giftsTtt.data.Add("5e30198f483aa92177d403de15629ade", new GiftDTO
+            gifts.data.Add("5e30198f483aa92177d403de15629ade", new GiftDTO
             {
                 id1 = "6271",
                 id2 = "falcon_10999",
@@ -3843,7 +3843,7 @@ namespace GiftData
             // First of two 'Race Car' entries: 11999 under id1 9721 here, 12000 under id1 7063
             // later. They differ by just one coin and are separated in id2 only by '_11999'
             // against '_12000'.
-            giftsTtt.data.Add("e4e0d3ffdf10b3e457ead9df0ecd4cb2", new GiftDTO
+            gifts.data.Add("e4e0d3ffdf10b3e457ead9df0ecd4cb2", new GiftDTO
             {
                 id1 = "9721",
                 id2 = "racecar_11999",
@@ -3853,7 +3853,7 @@ namespace GiftData
             });
             // The 12000-coin tier starts here with four gifts, one of which is the second 'Race
             // Car'.
-            giftsTtt.data.Add("4e156247f3fe43c96656325c61d95edb", new GiftDTO
+            gifts.data.Add("4e156247f3fe43c96656325c61d95edb", new GiftDTO
             {
                 id1 = "8419",
                 id2 = "redlightning_12000",
@@ -3861,7 +3861,7 @@ namespace GiftData
                 name = "Red Lightning",
                 coins = 12000
             });
-            giftsTtt.data.Add("de61a7893e49b306a96e3afa4ddc2716", new GiftDTO
+            gifts.data.Add("de61a7893e49b306a96e3afa4ddc2716", new GiftDTO
             {
                 id1 = "8754",
                 id2 = "aurora_12000",
@@ -3871,7 +3871,7 @@ namespace GiftData
             });
             // Second 'Race Car', one coin more than the first. Matching by name would not tell
             // which of the two prices applies.
-            giftsTtt.data.Add("937e0e81b3cd4261399eccb63812f363", new GiftDTO
+            gifts.data.Add("937e0e81b3cd4261399eccb63812f363", new GiftDTO
             {
                 id1 = "7063",
                 id2 = "racecar_12000",
@@ -3879,7 +3879,7 @@ namespace GiftData
                 name = "Race Car",
                 coins = 12000
             });
-            giftsTtt.data.Add("23c412e40d935c06cc289334e0f2b848", new GiftDTO
+            gifts.data.Add("23c412e40d935c06cc289334e0f2b848", new GiftDTO
             {
                 id1 = "8599",
                 id2 = "convertiblecar_12000",
@@ -3889,7 +3889,7 @@ namespace GiftData
             });
             // The 12024-coin tier holds two gifts. Their id1 values, 9645 and 9642, belong to the
             // same run as the 2024-priced entries.
-            giftsTtt.data.Add("eb32423b373b9c4408710a9a030f7411", new GiftDTO
+            gifts.data.Add("eb32423b373b9c4408710a9a030f7411", new GiftDTO
             {
                 id1 = "9645",
                 id2 = "newyearjourney_12024",
@@ -3899,7 +3899,7 @@ namespace GiftData
             });
             // 'trainto2024_12024' has '2024' inside the stem and '12024' after the last
             // underscore. Splitting at the last underscore is the only way that gives the price.
-            giftsTtt.data.Add("a24db7277a347e3099e6e07e90496ff8", new GiftDTO
+            gifts.data.Add("a24db7277a347e3099e6e07e90496ff8", new GiftDTO
             {
                 id1 = "9642",
                 id2 = "trainto2024_12024",
@@ -3908,7 +3908,7 @@ namespace GiftData
                 coins = 12024
             });
             // The only 13999-coin gift. It sits 1975 coins above the 12024 tier.
-            giftsTtt.data.Add("e3127669c4af8a73fa8192297996a7a1", new GiftDTO
+            gifts.data.Add("e3127669c4af8a73fa8192297996a7a1", new GiftDTO
             {
                 id1 = "6588",
                 id2 = "spaceship_13999",
@@ -3917,7 +3917,7 @@ namespace GiftData
                 coins = 13999
             });
             // The only 14999-coin gift, one coin below the 15000 tier.
-            giftsTtt.data.Add("99f1ee64079ba0c1a4a7156e71f42f17", new GiftDTO
+            gifts.data.Add("99f1ee64079ba0c1a4a7156e71f42f17", new GiftDTO
             {
                 id1 = "6130",
                 id2 = "bitexcoskycraper_14999",
@@ -3927,7 +3927,7 @@ namespace GiftData
             });
             // The 15000-coin tier starts here with nine gifts. 'Rosa Nebula' costs 1500 times the
             // 10-coin 'Rosa'.
-            giftsTtt.data.Add("d1afe128823e3c6757e596020c6b4cdf", new GiftDTO
+            gifts.data.Add("d1afe128823e3c6757e596020c6b4cdf", new GiftDTO
             {
                 id1 = "8912",
                 id2 = "rosanebula_15000",
@@ -3935,7 +3935,7 @@ namespace GiftData
                 name = "Rosa Nebula",
                 coins = 15000
             });
-            giftsTtt.data.Add("4ecab97cc86a8089c502b8766773e3c9", new GiftDTO
+            gifts.data.Add("4ecab97cc86a8089c502b8766773e3c9", new GiftDTO
             {
                 id1 = "7911",
                 id2 = "maggie_15000",
@@ -3943,7 +3943,7 @@ namespace GiftData
                 name = "Maggie",
                 coins = 15000
             });
-            giftsTtt.data.Add("27d5d16cbbd051399da4e64a5b55f2e8", new GiftDTO
+            gifts.data.Add("27d5d16cbbd051399da4e64a5b55f2e8", new GiftDTO
             {
                 id1 = "9758",
                 id2 = "berlin_15000",
@@ -3952,7 +3952,7 @@ namespace GiftData
                 coins = 15000
             });
             // U+2019 in the name again; id2 'piratesship_15000' has no apostrophe.
-            giftsTtt.data.Add("ab0f462e666afa77dbd28a64a983e9f1", new GiftDTO
+            gifts.data.Add("ab0f462e666afa77dbd28a64a983e9f1", new GiftDTO
             {
                 id1 = "7598",
                 id2 = "piratesship_15000",
@@ -3960,7 +3960,7 @@ namespace GiftData
                 name = "Pirate’s Ship",
                 coins = 15000
             });
-            giftsTtt.data.Add("b0474d31f1b5bb7b36b46f8a8365dda3", new GiftDTO
+            gifts.data.Add("b0474d31f1b5bb7b36b46f8a8365dda3", new GiftDTO
             {
                 id1 = "7978",
                 id2 = "leopard_15000",
@@ -3968,7 +3968,7 @@ namespace GiftData
                 name = "Leopard",
                 coins = 15000
             });
-            giftsTtt.data.Add("6a0f4d551a0fa3fa356bcde0ace26790", new GiftDTO
+            gifts.data.Add("6a0f4d551a0fa3fa356bcde0ace26790", new GiftDTO
             {
                 id1 = "8387",
                 id2 = "peacock_15000",
@@ -3976,7 +3976,7 @@ namespace GiftData
                 name = "peacock",
                 coins = 15000
             });
-            giftsTtt.data.Add("54ada6334235c5c7476f1510b1bf8b18", new GiftDTO
+            gifts.data.Add("54ada6334235c5c7476f1510b1bf8b18", new GiftDTO
             {
                 id1 = "8435",
                 id2 = "pyramids_15000",
@@ -3984,7 +3984,7 @@ namespace GiftData
                 name = "Pyramids",
                 coins = 15000
             });
-            giftsTtt.data.Add("d3bbd0865efefc6e4620c9355817b9f6", new GiftDTO
+            gifts.data.Add("d3bbd0865efefc6e4620c9355817b9f6", new GiftDTO
             {
                 id1 = "9572",
                 id2 = "xmasinparis_15000",
@@ -3992,7 +3992,7 @@ namespace GiftData
                 name = "Xmas in Paris",
                 coins = 15000
             });
-            giftsTtt.data.Add("8a24e772189e884e0e0462ada8cc999e", new GiftDTO
+            gifts.data.Add("8a24e772189e884e0e0462ada8cc999e", new GiftDTO
             {
                 id1 = "8798",
                 id2 = "jejuisland_15000",
@@ -4001,7 +4001,7 @@ namespace GiftData
                 coins = 15000
             });
             // The only 15999-coin gift. It sits one coin under the 16000 mark.
-            giftsTtt.data.Add("ce06bc059d9cd24af12e44e8e7b18b79", new GiftDTO
+            gifts.data.Add("ce06bc059d9cd24af12e44e8e7b18b79", new GiftDTO
             {
                 id1 = "9610",
                 id2 = "malayantiger_15999",
@@ -4010,7 +4010,7 @@ namespace GiftData
                 coins = 15999
             });
             // The only 16999-coin gift, 1000 more than the one before.
-            giftsTtt.data.Add("ed5c5b1203d36a0d09032f3863512c50", new GiftDTO
+            gifts.data.Add("ed5c5b1203d36a0d09032f3863512c50", new GiftDTO
             {
                 id1 = "6452",
                 id2 = "jakartaroundabout_16999",
@@ -4019,7 +4019,7 @@ namespace GiftData
                 coins = 16999
             });
             // The only 17000-coin gift, one above 16999.
-            giftsTtt.data.Add("57fe73fa37cce9764e77fa28d68f2507", new GiftDTO
+            gifts.data.Add("57fe73fa37cce9764e77fa28d68f2507", new GiftDTO
             {
                 id1 = "9466",
                 id2 = "amusementpark_17000",
@@ -4028,7 +4028,7 @@ namespace GiftData
                 coins = 17000
             });
             // The only 19999-coin gift, one below the 20000 tier.
-            giftsTtt.data.Add("997c5b1ade341346f3e47ce840ae7567", new GiftDTO
+            gifts.data.Add("997c5b1ade341346f3e47ce840ae7567", new GiftDTO
             {
                 id1 = "8248",
                 id2 = "flylove_19999",
@@ -4038,7 +4038,7 @@ namespace GiftData
             });
             // The 20000-coin tier starts here with nine gifts. Two of the 10000-coin gifts, 2 ×
             // 10000, match one of these.
-            giftsTtt.data.Add("dcddff703c906ca7d13e8a2e0728f65d", new GiftDTO
+            gifts.data.Add("dcddff703c906ca7d13e8a2e0728f65d", new GiftDTO
             {
                 id1 = "5478",
                 id2 = "castlefantasy_20000",
@@ -4046,7 +4046,7 @@ namespace GiftData
                 name = "Castle Fantasy",
                 coins = 20000
             });
-            giftsTtt.data.Add("35b9c2cdddaa513ff77d77d4811d4a7c", new GiftDTO
+            gifts.data.Add("35b9c2cdddaa513ff77d77d4811d4a7c", new GiftDTO
             {
                 id1 = "6751",
                 id2 = "tiktokshuttle_20000",
@@ -4054,7 +4054,7 @@ namespace GiftData
                 name = "TikTok Shuttle",
                 coins = 20000
             });
-            giftsTtt.data.Add("46a1c197baabd3ce2eb3b5460f75d352", new GiftDTO
+            gifts.data.Add("46a1c197baabd3ce2eb3b5460f75d352", new GiftDTO
             {
                 id1 = "9501",
                 id2 = "yacht_20000",
@@ -4062,7 +4062,7 @@ namespace GiftData
                 name = "Yacht",
                 coins = 20000
             });
-            giftsTtt.data.Add("ce6ee81541baef0cfc5c8c63c0c434d2", new GiftDTO
+            gifts.data.Add("ce6ee81541baef0cfc5c8c63c0c434d2", new GiftDTO
             {
                 id1 = "9680",
                 id2 = "christmasinlondon_20000",
@@ -4070,7 +4070,7 @@ namespace GiftData
                 name = "Christmas in London",
                 coins = 20000
             });
-            giftsTtt.data.Add("4d54bc5cb2de0f07af1decdda50051fe", new GiftDTO
+            gifts.data.Add("4d54bc5cb2de0f07af1decdda50051fe", new GiftDTO
             {
                 id1 = "7125",
                 id2 = "premiumshuttle_20000",
@@ -4078,7 +4078,7 @@ namespace GiftData
                 name = "Premium Shuttle",
                 coins = 20000
             });
-            giftsTtt.data.Add("36f01190c2474c4367cdf41649237466", new GiftDTO
+            gifts.data.Add("36f01190c2474c4367cdf41649237466", new GiftDTO
             {
                 id1 = "9620",
                 id2 = "xmasinberlin_20000",
@@ -4086,7 +4086,7 @@ namespace GiftData
                 name = "Xmas in Berlin",
                 coins = 20000
             });
-            giftsTtt.data.Add("695b92b9ee92aa3b86880e17a8a9c7a8", new GiftDTO
+            gifts.data.Add("695b92b9ee92aa3b86880e17a8a9c7a8", new GiftDTO
             {
                 id1 = "9439",
                 id2 = "rocket_20000",
@@ -4094,7 +4094,7 @@ namespace GiftData
                 name = "Rocket",
                 coins = 20000
             });
-            giftsTtt.data.Add("ed8895f9a2a6e27629b9043959f74ac5", new GiftDTO
+            gifts.data.Add("ed8895f9a2a6e27629b9043959f74ac5", new GiftDTO
             {
                 id1 = "9714",
                 id2 = "wintermagic_20000",
@@ -4103,7 +4103,7 @@ namespace GiftData
                 coins = 20000
             });
             // The 25999-coin tier holds four gifts. Four of these total 4 × 25999 = 103996 coins.
-            giftsTtt.data.Add("46c2cbc0c48cf47123f2eb54ec18e06f", new GiftDTO
+            gifts.data.Add("46c2cbc0c48cf47123f2eb54ec18e06f", new GiftDTO
             {
                 id1 = "7319",
                 id2 = "phoenix_25999",
@@ -4112,7 +4112,7 @@ namespace GiftData
                 coins = 25999
             });
             // U+2019 again; id2 'adamsdream_25999' drops it.
-            giftsTtt.data.Add("ca55f354487398347467021c0db5c77e", new GiftDTO
+            gifts.data.Add("ca55f354487398347467021c0db5c77e", new GiftDTO
             {
                 id1 = "7400",
                 id2 = "adamsdream_25999",
@@ -4120,7 +4120,7 @@ namespace GiftData
                 name = "Adam’s Dream",
                 coins = 25999
             });
-            giftsTtt.data.Add("f246a5b6d4b6306af40a924682983bf9", new GiftDTO
+            gifts.data.Add("f246a5b6d4b6306af40a924682983bf9", new GiftDTO
             {
                 id1 = "7987",
                 id2 = "griffin_25999",
@@ -4128,7 +4128,7 @@ namespace GiftData
                 name = "Griffin",
                 coins = 25999
             });
-            giftsTtt.data.Add("982986ebc180beacf7257affad18ebee", new GiftDTO
+            gifts.data.Add("982986ebc180beacf7257affad18ebee", new GiftDTO
             {
                 id1 = "8827",
                 id2 = "mysticcastle_25999",
@@ -4137,7 +4137,7 @@ namespace GiftData
                 coins = 25999
             });
             // The only 26999-coin gift, 1000 above the 25999 tier.
-            giftsTtt.data.Add("30739e6f7f83032aa58a213473f32c62", new GiftDTO
+            gifts.data.Add("30739e6f7f83032aa58a213473f32c62", new GiftDTO
             {
                 id1 = "7610",
                 id2 = "dragonflame_26999",
@@ -4147,7 +4147,7 @@ namespace GiftData
             });
             // The 28888-coin tier holds two gifts. id1 9782 sits one below 9783, the 30000-coin
             // 'superhero'.
-            giftsTtt.data.Add("4d9d41f009bcd6216878acdcf41bb337", new GiftDTO
+            gifts.data.Add("4d9d41f009bcd6216878acdcf41bb337", new GiftDTO
             {
                 id1 = "9782",
                 id2 = "towardsfuture_28888",
@@ -4155,7 +4155,7 @@ namespace GiftData
                 name = "Towards Future",
                 coins = 28888
             });
-            giftsTtt.data.Add("9147abf6f1961ef81608c4d0a77ba6d8", new GiftDTO
+            gifts.data.Add("9147abf6f1961ef81608c4d0a77ba6d8", new GiftDTO
             {
                 id1 = "6003",
                 id2 = "carriage_28888",
@@ -4165,7 +4165,7 @@ namespace GiftData
             });
             // The only 29999-coin gift. Its stem 'lion' is a prefix of 'lionsmane' and
             // 'liondance'.
-            giftsTtt.data.Add("473c6b7e77397cd785cb8ca385cbed02", new GiftDTO
+            gifts.data.Add("473c6b7e77397cd785cb8ca385cbed02", new GiftDTO
             {
                 id1 = "6369",
                 id2 = "lion_29999",
@@ -4175,7 +4175,7 @@ namespace GiftData
             });
             // The 30000-coin tier holds four gifts. 'Superhero fight' and 'superhero' share the
             // stem start 'superhero'.
-            giftsTtt.data.Add("46b46d89e824729ea37c2a5b934d29a9", new GiftDTO
+            gifts.data.Add("46b46d89e824729ea37c2a5b934d29a9", new GiftDTO
             {
                 id1 = "8391",
                 id2 = "samthewhale_30000",
@@ -4183,7 +4183,7 @@ namespace GiftData
                 name = "Sam the Whale",
                 coins = 30000
             });
-            giftsTtt.data.Add("7a6476d4833870400350e43c566c4907", new GiftDTO
+            gifts.data.Add("7a6476d4833870400350e43c566c4907", new GiftDTO
             {
                 id1 = "8602",
                 id2 = "gorilla_30000",
@@ -4191,7 +4191,7 @@ namespace GiftData
                 name = "Gorilla",
                 coins = 30000
             });
-            giftsTtt.data.Add("d5b30ebfe06b391ed41544f64525b518", new GiftDTO
+            gifts.data.Add("d5b30ebfe06b391ed41544f64525b518", new GiftDTO
             {
                 id1 = "8814",
                 id2 = "superherofight_30000",
@@ -4199,7 +4199,7 @@ namespace GiftData
                 name = "Superhero fight",
                 coins = 30000
             });
-            giftsTtt.data.Add("fdc1c8b86c2f829a9a4973226d3c8bb0", new GiftDTO
+            gifts.data.Add("fdc1c8b86c2f829a9a4973226d3c8bb0", new GiftDTO
             {
                 id1 = "9783",
                 id2 = "superhero_30000",
@@ -4209,7 +4209,7 @@ namespace GiftData
             });
             // Two gifts cost 34000. 'leonandlion' shares its first part with 'leonandlili' at
             // 9699.
-            giftsTtt.data.Add("c0187adac6c94f2d8548844a928c0103", new GiftDTO
+            gifts.data.Add("c0187adac6c94f2d8548844a928c0103", new GiftDTO
             {
                 id1 = "7823",
                 id2 = "leonandlion_34000",
@@ -4217,7 +4217,7 @@ namespace GiftData
                 name = "Leon and Lion",
                 coins = 34000
             });
-            giftsTtt.data.Add("85b2a58c28c5d77c0aab6115a9a8ac1c", new GiftDTO
+            gifts.data.Add("85b2a58c28c5d77c0aab6115a9a8ac1c", new GiftDTO
             {
                 id1 = "8624",
                 id2 = "zeus_34000",
@@ -4226,7 +4226,7 @@ namespace GiftData
                 coins = 34000
             });
             // The only 34500-coin gift, 500 above the 34000 pair.
-            giftsTtt.data.Add("06b6ef2b26f705c4e44f6631dea1c31b", new GiftDTO
+            gifts.data.Add("06b6ef2b26f705c4e44f6631dea1c31b", new GiftDTO
             {
                 id1 = "8381",
                 id2 = "sealandwhale_34500",
@@ -4237,7 +4237,7 @@ namespace GiftData
             // The '+' in 'TikTok Universe+' is dropped, so its stem 'tiktokuniverse' is the same
             // as the 44999-coin gift's. Only the suffixes '_34999' and '_44999' keep the two id2
             // values apart, and the names differ by that one character.
-            giftsTtt.data.Add("b0a9f1e12ca3a2ee2b255d5dfc74be91", new GiftDTO
+            gifts.data.Add("b0a9f1e12ca3a2ee2b255d5dfc74be91", new GiftDTO
             {
                 id1 = "7312",
                 id2 = "tiktokuniverse_34999",
@@ -4247,7 +4247,7 @@ namespace GiftData
             });
             // Two gifts cost 39999. 'tiktokstars' begins with the platform stem, like several
             // others.
-            giftsTtt.data.Add("e0521d460280fb7c919861adeceb6567", new GiftDTO
+            gifts.data.Add("e0521d460280fb7c919861adeceb6567", new GiftDTO
             {
                 id1 = "8582",
                 id2 = "tiktokstars_39999",
@@ -4255,7 +4255,7 @@ namespace GiftData
                 name = "TikTok Stars",
                 coins = 39999
             });
-            giftsTtt.data.Add("04f889b23233e7aa09cb8ac76a229f71", new GiftDTO
+            gifts.data.Add("04f889b23233e7aa09cb8ac76a229f71", new GiftDTO
             {
                 id1 = "8651",
                 id2 = "thunderfalcon_39999",
@@ -4264,7 +4264,7 @@ namespace GiftData
                 coins = 39999
             });
             // The only 41999-coin gift. It sits 2000 above the 39999 pair.
-            giftsTtt.data.Add("2510f9bcd5596a9012896c72b4884378", new GiftDTO
+            gifts.data.Add("2510f9bcd5596a9012896c72b4884378", new GiftDTO
             {
                 id1 = "9092",
                 id2 = "firephoenix_41999",
@@ -4273,7 +4273,7 @@ namespace GiftData
                 coins = 41999
             });
             // The only 42999-coin gift, one tier below the most expensive entry.
-            giftsTtt.data.Add("590db1b72a64d9fcfce03c602d77088a", new GiftDTO
+            gifts.data.Add("590db1b72a64d9fcfce03c602d77088a", new GiftDTO
             {
                 id1 = "9427",
                 id2 = "pegasus_42999",
@@ -4284,7 +4284,7 @@ namespace GiftData
             // The most expensive gift and the last Add. One of each Universe gift totals 34999 +
             // 44999 = 79998 coins. Summed in a 32-bit int, 47,723 gifts at this price would pass
             // 2,147,483,647 (44999 × 47723 = 2,147,487,277).
-            giftsTtt.data.Add("fbc63b526c834db90f4d53feb31747fd", new GiftDTO
+            gifts.data.Add("fbc63b526c834db90f4d53feb31747fd", new GiftDTO
             {
                 id1 = "9072",
                 id2 = "tiktokuniverse_44999",
@@ -4294,7 +4294,7 @@ namespace GiftData
             });
             // Returns the filled object. The method keeps no reference to it, so the caller is its
             // only holder from here on.
-            return giftsTtt;
+            return gifts;
         }
     }
 }
