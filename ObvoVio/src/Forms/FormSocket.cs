@@ -409,7 +409,7 @@ namespace ObvoVio.Forms
 
         #region Handlers
 
-        private void FormMain_Load(System.Object? sender, System.EventArgs e)
+        private void FormSocket_Load(System.Object? sender, System.EventArgs e)
         {
             this.loadComPorts();
             this.loadConfig();
@@ -420,7 +420,7 @@ namespace ObvoVio.Forms
         /// A user's close only hides the window. The form, its serial port and its consumer timer
         /// stay alive, so reopening keeps the connection.
         /// </summary>
-        private void FormMain_FormClosing(System.Object? sender, FormClosingEventArgs e)
+        private void FormSocket_FormClosing(System.Object? sender, FormClosingEventArgs e)
         {
             // Settings are saved on every close attempt, before a user's close is cancelled.
             this.saveConfig();
@@ -567,7 +567,7 @@ namespace ObvoVio.Forms
             }
         }
 
-        private void buttonLoad_Click(object sender, EventArgs e)
+        private void buttonRefresh_Click(object sender, EventArgs e)
         {
             this.loadComPorts();
         }
@@ -719,7 +719,7 @@ namespace ObvoVio.Forms
             this.buttonRefresh.BackColor = System.Drawing.Color.White;
             this.buttonRefresh.Name = "buttonRefresh";
             this.buttonRefresh.UseVisualStyleBackColor = false;
-            this.buttonRefresh.Click += new System.EventHandler(this.buttonLoad_Click);
+            this.buttonRefresh.Click += new System.EventHandler(this.buttonRefresh_Click);
             // 
             // listCOMPorts
             // 
@@ -803,8 +803,8 @@ namespace ObvoVio.Forms
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FormSocket";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMain_FormClosing);
-            this.Load += new System.EventHandler(this.FormMain_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormSocket_FormClosing);
+            this.Load += new System.EventHandler(this.FormSocket_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.groupBox1.ResumeLayout(false);
