@@ -139,7 +139,7 @@ namespace ObvoVio.Forms
 
         #region Event Queueing
         /// <summary>
-        /// Called on each queueQueue timer tick, and runs at most one event per tick. Priority
+        /// Called on each timerQueue tick, and runs at most one event per tick. Priority
         /// items go first; a normal item waits until neither kind is playing.
         /// </summary>
         private void consumeQueue()
@@ -386,7 +386,7 @@ namespace ObvoVio.Forms
                 // The streak key joins a hash of the viewer id with the gift hash, so two viewers
                 // sending the same gift, or one viewer sending two different gifts, keep separate
                 // counts.
-                var uniqueId = $"{CreateMD5(data.uniqueId).ToLower()}_{filterGiftId}";
+                var streakKey = $"{CreateMD5(data.uniqueId).ToLower()}_{filterGiftId}";
                 if (data.giftType == 1)
                 {
                     if (data.isStreakEnd)
@@ -395,13 +395,13 @@ namespace ObvoVio.Forms
                         ProcessEventCoins(data, data.giftDiamond * data.giftRepeat, true);
 
                         // detect streak tracker
-                        if (eventStreak.ContainsKey(uniqueId))
+                        if (eventStreak.ContainsKey(streakKey))
                         {
                             // if detect same streak
-                            if (data.giftRepeat > eventStreak[uniqueId])
+                            if (data.giftRepeat > eventStreak[streakKey])
                             {
                                 // loop the streak
-                                var diff = data.giftRepeat - eventStreak[uniqueId];
+                                var diff = data.giftRepeat - eventStreak[streakKey];
                                 if (diff > 0)
                                 {
                                     for (int i = 0; i < diff; i++)
@@ -416,7 +416,7 @@ namespace ObvoVio.Forms
                             }
                             // The entry is dropped once the streak ends, so the next streak of the
                             // same gift from the same viewer starts counting at 1 again.
-                            eventStreak.Remove(uniqueId);
+                            eventStreak.Remove(streakKey);
                         }
                     }
                     else
@@ -428,13 +428,13 @@ namespace ObvoVio.Forms
                         ProcessEventCoins(data, data.giftDiamond, false);
 
                         // detect streak
-                        if (eventStreak.ContainsKey(uniqueId))
+                        if (eventStreak.ContainsKey(streakKey))
                         {
-                            eventStreak[uniqueId] += 1;
+                            eventStreak[streakKey] += 1;
                         }
                         else
                         {
-                            eventStreak[uniqueId] = 1;
+                            eventStreak[streakKey] = 1;
                         }
                     }
                 }
@@ -726,27 +726,27 @@ namespace ObvoVio.Forms
             {
                 double max = 0;
                 List<double> times = new List<double>();
-                foreach (var list in eventData.actions)
+                foreach (var action in eventData.actions)
                 {
-                    if (list.action == ActionDTO.PLAY_AUDIO)
+                    if (action.action == ActionDTO.PLAY_AUDIO)
                     {
-                        list.duration = formMain.formMixer.getDuration(list.channel);
+                        action.duration = formMain.formMixer.getDuration(action.channel);
                     }
-                    else if (list.action == ActionDTO.PLAY_VIDEO)
+                    else if (action.action == ActionDTO.PLAY_VIDEO)
                     {
-                        list.duration = formMain.formVideo.getVideoDuration(list.playlist);
+                        action.duration = formMain.formVideo.getVideoDuration(action.playlist);
                     }
-                    else if (list.action == ActionDTO.TTS)
+                    else if (action.action == ActionDTO.TTS)
                     {
-                        list.duration = formMain.formTTS.getDuration(list.ttsId);
+                        action.duration = formMain.formTTS.getDuration(action.ttsId);
                     }
-                    else if (list.action == ActionDTO.INPUT_SIMULATOR)
+                    else if (action.action == ActionDTO.INPUT_SIMULATOR)
                     {
-                        list.duration = formMain.formMacro.getDuration(list.macroId);
+                        action.duration = formMain.formMacro.getDuration(action.macroId);
                     }
                     // Socket, plug and other actions keep whatever duration was configured for
                     // them.
-                    times.Add(list.duration);
+                    times.Add(action.duration);
                 }
                 if (times.Count > 0)
                 {
