@@ -809,7 +809,7 @@ namespace ObvoVio.Forms
                         // warning is shown instead.
                         if (!RunningAsAdmin())
                         {
-                            var exePath = new ProcessStartInfo
+                            var startInfo = new ProcessStartInfo
                             {
                                 UseShellExecute = true,
                                 WorkingDirectory = Environment.CurrentDirectory,
@@ -819,7 +819,7 @@ namespace ObvoVio.Forms
 
                             try
                             {
-                                Process.Start(exePath);
+                                Process.Start(startInfo);
                             }
                             catch (Exception)
                             {
@@ -1215,9 +1215,9 @@ namespace ObvoVio.Forms
             try
             {
                 // getServer also writes its chosen scheme to the network log.
-                string version = wb.DownloadString(getServer() + "/tools/ping.txt");
+                string reply = wb.DownloadString(getServer() + "/tools/ping.txt");
 
-                if (version.ToLower().Trim() == "pong!")
+                if (reply.ToLower().Trim() == "pong!")
                 {
                     MessageBox.Show(locale.GetString("main.message9"), "Test Connection", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
