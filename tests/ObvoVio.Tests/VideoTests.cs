@@ -50,7 +50,7 @@ namespace ObvoVio.Tests
                 App.Instance.Run(() =>
                 {
                     Each(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                    ((Button)dialog.AcceptButton).PerformClick();
+                    dialog.AcceptButton.PerformClick();
                 });
             }) { IsBackground = true }.Start();
             App.Instance.Run(() => Call(form, handler));

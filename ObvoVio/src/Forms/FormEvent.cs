@@ -792,7 +792,7 @@ namespace ObvoVio.Forms
 
         string CharToUnicodeFormat(char c)
         {
-            if (((Int32)c) <= 127)
+            if (c <= 127)
             {
                 return c.ToString();
             }

@@ -69,15 +69,15 @@ namespace ObvoVio.Forms
             {
                 if (ClientInformation.IS_TOTAL)
                 {
-                    listEvents.AddRange(EventDTO.typesUltimate.ToArray());
+                    listEvents.AddRange(EventDTO.typesUltimate);
                 } else
                 {
-                    listEvents.AddRange(EventDTO.types.ToArray());
+                    listEvents.AddRange(EventDTO.types);
                 }
                 
             } else
             {
-                listEvents.AddRange(EventDTO.typesCommon.ToArray());
+                listEvents.AddRange(EventDTO.typesCommon);
             }
 
             listEvent.Items.Clear();

@@ -124,7 +124,7 @@ namespace ObvoVio.Forms
         {
             this.listCOMPorts.Text = this.formMain.preference.controller.port;
             this.listBaudRate.Text = this.formMain.preference.controller.baudRate.ToString();
-            this.textTotalSocket.Value = (decimal)this.formMain.preference.controller.sockets;
+            this.textTotalSocket.Value = this.formMain.preference.controller.sockets;
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace ObvoVio.Models
         /// </summary>
         public static string actionTitle(ActionDTO data)
         {
-            return CultureInfo.InvariantCulture.TextInfo.ToTitleCase(data.action.Replace("_", " ").ToString().ToLower());
+            return CultureInfo.InvariantCulture.TextInfo.ToTitleCase(data.action.Replace("_", " ").ToLower());
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace ObvoVio.Modules
 
                             // The check for "COM" is case-sensitive and matches anywhere in the
                             // name.
-                            if (name.ToString().Contains("COM"))
+                            if (name.Contains("COM"))
                             {
                                 // The port is the text between the first "(" and the following
                                 // ")". For "USB Serial Device (COM3)" the parts are "USB Serial
