@@ -515,38 +515,32 @@ namespace ObvoVio.Forms
             // tag shows up in the feed line.
             socket.On(ON_COMMENT, args =>
             {
-                ChatDTO a = ChatDTO.LoadData(args, "chat");
-                consumeData(a);
+                consumeData(ChatDTO.LoadData(args, "chat"));
             });
 
             socket.On(ON_GIFT, args =>
             {
-                ChatDTO a = ChatDTO.LoadData(args, "gift");
-                consumeData(a);
+                consumeData(ChatDTO.LoadData(args, "gift"));
             });
 
             socket.On(ON_LIKE, args =>
             {
-                ChatDTO a = ChatDTO.LoadData(args, "like");
-                consumeData(a);
+                consumeData(ChatDTO.LoadData(args, "like"));
             });
 
             socket.On(ON_SHARE, args =>
             {
-                ChatDTO a = ChatDTO.LoadData(args, "share");
-                consumeData(a);
+                consumeData(ChatDTO.LoadData(args, "share"));
             });
 
             socket.On(ON_FOLLOW, args =>
             {
-                ChatDTO a = ChatDTO.LoadData(args, "follow");
-                consumeData(a);
+                consumeData(ChatDTO.LoadData(args, "follow"));
             });
 
             socket.On(ON_JOIN, args =>
             {
-                ChatDTO a = ChatDTO.LoadData(args, "join");
-                consumeData(a);
+                consumeData(ChatDTO.LoadData(args, "join"));
             });
 
             // The success or failure of the connect is reported only through the callbacks bound

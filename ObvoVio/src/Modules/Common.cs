@@ -36,8 +36,7 @@ namespace ObvoVio.Modules
         {
             if (obj.InvokeRequired)
             {
-                var args = new object[0];
-                obj.Invoke(action, args);
+                obj.Invoke(action, new object[0]);
             }
             else
             {
